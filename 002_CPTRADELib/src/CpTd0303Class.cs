@@ -1,0 +1,69 @@
+/*
+ * Exposes one of the broker's COM trading objects to .NET as a creatable class. None of the
+ * methods have a managed body, so the runtime forwards each call to the COM object using the
+ * dispatch id on that method's attribute.
+ */
+namespace CPTRADELib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// ComImport with this Guid makes `new CpTd0303Class()` create the COM object registered under
+    /// that class id. ComSourceInterfaces lets handlers added through _ITdDibEvents_Event be
+    /// attached to the object's event interface.
+    /// </summary>
+    [ComImport()]
+    [Guid("A4B66D34-D296-477C-B4C2-3900810DF8F3")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    public class CpTd0303Class : ICpTdDib, CpTd0303, _ITdDibEvents_Event {
+        
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In()]
+int __MIDL__ICpTdDib0000);
+        
+        /// <summary>
+        /// The VARIANT result arrives as a boxed object whose runtime type is decided on the COM
+        /// side, so callers convert it before use.
+        /// </summary>
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In()]
+int __MIDL__ICpTdDib0001, [In()]
+int __MIDL__ICpTdDib0002);
+        
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In()]
+int __MIDL__ICpTdDib0003);
+        
+        [DispId(11)]
+        public virtual extern void SetInputValue([In()]
+int __MIDL__ICpTdDib0004, [In()]
+[MarshalAs(UnmanagedType.Struct)]
+object newVal);
+        
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+        
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+        
+        [DispId(16)]
+        public virtual extern short BlockRequest2([In()]
+short BlockOption);
+        
+        [DispId(1)]
+        public virtual extern short Request();
+    }
+}

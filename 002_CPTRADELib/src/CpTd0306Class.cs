@@ -1,0 +1,72 @@
+/*
+ * Wraps another of the broker's COM trading objects behind the same ICpTdDib member set. Request
+ * inputs go in through SetInputValue, a request is sent with one of the three request methods, and
+ * the getters then read status, messages, header values and data values.
+ */
+namespace CPTRADELib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// FCanCreate records in the type library that this COM class can be instantiated directly with
+    /// new.
+    /// </summary>
+    [ComImport()]
+    [Guid("0002AEE1-A91F-4CF8-AD84-13E5844EC471")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    public class CpTd0306Class : ICpTdDib, CpTd0306, _ITdDibEvents_Event {
+        
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In()]
+int __MIDL__ICpTdDib0000);
+        
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In()]
+int __MIDL__ICpTdDib0001, [In()]
+int __MIDL__ICpTdDib0002);
+        
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In()]
+int __MIDL__ICpTdDib0003);
+        
+        /// <summary>
+        /// newVal is marshaled as a VARIANT, so any automation-compatible value such as a boxed int
+        /// or string can be passed as the input.
+        /// </summary>
+        [DispId(11)]
+        public virtual extern void SetInputValue([In()]
+int __MIDL__ICpTdDib0004, [In()]
+[MarshalAs(UnmanagedType.Struct)]
+object newVal);
+        
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+        
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        /// <summary>
+        /// Both blocking request methods return a short from the COM object, and BlockRequest2 also
+        /// forwards a short option.
+        /// </summary>
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+        
+        [DispId(16)]
+        public virtual extern short BlockRequest2([In()]
+short BlockOption);
+        
+        [DispId(1)]
+        public virtual extern short Request();
+    }
+}

@@ -1,0 +1,72 @@
+/*
+ * Declares a COM-imported class for one trading object. Its extern methods carry no code of their
+ * own; the runtime routes each one to the COM object by its dispatch id, and the same id layout is
+ * used by every ICpTdDib wrapper.
+ */
+namespace CPTRADELib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Creating this class with new instantiates the COM class registered under the Guid below, and
+    /// the event interface is named through ComSourceInterfaces.
+    /// </summary>
+    [ComImport()]
+    [Guid("CB3DDA0D-E824-4008-8E69-CF168ABB6361")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    public class CpTd0313Class : ICpTdDib, CpTd0313, _ITdDibEvents_Event {
+        
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In()]
+int __MIDL__ICpTdDib0000);
+        
+        /// <summary>
+        /// GetDataValue takes two int arguments and returns a VARIANT boxed as object, whose
+        /// concrete type depends on the value the COM object holds.
+        /// </summary>
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In()]
+int __MIDL__ICpTdDib0001, [In()]
+int __MIDL__ICpTdDib0002);
+        
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In()]
+int __MIDL__ICpTdDib0003);
+        
+        [DispId(11)]
+        public virtual extern void SetInputValue([In()]
+int __MIDL__ICpTdDib0004, [In()]
+[MarshalAs(UnmanagedType.Struct)]
+object newVal);
+        
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+        
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+        
+        [DispId(16)]
+        public virtual extern short BlockRequest2([In()]
+short BlockOption);
+        
+        /// <summary>
+        /// Dispatch ids must match the COM type library, because changing one here would route the
+        /// call to a different COM method.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern short Request();
+    }
+}

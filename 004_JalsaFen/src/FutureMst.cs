@@ -1,0 +1,52 @@
+/*
+ * Declares the FutureMst COM interface, which gives .NET callers typed access to the COM object's
+ * request, subscribe, input, result and status members. No managed state is kept.
+ */
+namespace JalsaFen
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The IDib members are repeated because an IUnknown-based (type 1) interface takes its slots
+	/// only from its own declarations, in order.
+	/// </summary>
+	[Guid("433B9CC7-AA17-4107-9AA3-AC4B77B72315"), ComImport, InterfaceType((short)1)]
+	public interface FutureMst : IDib, _IDibEvents_Event
+	{
+		[DispId(1)]
+		void Request();
+		[DispId(2)]
+		void Subscribe();
+		[DispId(3)]
+		void Unsubscribe();
+		[DispId(7)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetHeaderValue([In] int __MIDL__IDib0000);
+		[DispId(8)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		[return: MarshalAs(UnmanagedType.Struct)]
+		[DispId(10), TypeLibFunc((short)64)]
+		object GetInputValue([In] int __MIDL__IDib0003);
+		[DispId(11)]
+		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		[TypeLibFunc((short)64), DispId(12)]
+		short GetDibStatus();
+		[TypeLibFunc((short)64), DispId(13)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetDibMsg1();
+		[TypeLibFunc((short)64), DispId(14)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetDibMsg2();
+		/// <summary>
+		/// Both the short result here and BlockOption in BlockRequest2 pass through unchanged;
+		/// their meanings are set by the COM object.
+		/// </summary>
+		[DispId(15)]
+		short BlockRequest();
+		[DispId(16)]
+		void SubscribeLatest();
+		[DispId(17)]
+		short BlockRequest2([In] short BlockOption);
+	}
+}

@@ -1,0 +1,51 @@
+/*
+ * Declares the FutureOptionStat COM interface, a typed path from .NET code to the COM object's
+ * request, subscription, input, result and status calls. It keeps no managed state.
+ */
+namespace JalsaFen
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Because this interface is IUnknown-based (type 1), calls use slot order, so the member order
+	/// must not change.
+	/// </summary>
+	[Guid("A90CE8EA-82C3-40EB-815F-9C76BCB9E8F8"), ComImport, InterfaceType((short)1)]
+	public interface FutureOptionStat : IDib, _IDibEvents_Event
+	{
+		[DispId(1)]
+		void Request();
+		[DispId(2)]
+		void Subscribe();
+		[DispId(3)]
+		void Unsubscribe();
+		[DispId(7)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetHeaderValue([In] int __MIDL__IDib0000);
+		[DispId(8)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		[DispId(10), TypeLibFunc((short)64)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetInputValue([In] int __MIDL__IDib0003);
+		/// <summary>
+		/// newVal travels as a VARIANT, and the int index is passed through unchecked.
+		/// </summary>
+		[DispId(11)]
+		void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+		[TypeLibFunc((short)64), DispId(12)]
+		short GetDibStatus();
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[TypeLibFunc((short)64), DispId(13)]
+		string GetDibMsg1();
+		[DispId(14), TypeLibFunc((short)64)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetDibMsg2();
+		[DispId(15)]
+		short BlockRequest();
+		[DispId(16)]
+		void SubscribeLatest();
+		[DispId(17)]
+		short BlockRequest2([In] short BlockOption);
+	}
+}
