@@ -341,7 +341,7 @@ namespace CPUTILLib {
     /// Market categories 0 to 5; a zero-initialized value reads as CPC_MARKET_NULL rather than as
     /// any named market.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0001 {
+    public enum CPE_MARKET_KIND {
         
         CPC_MARKET_NULL = 0,
         
@@ -360,7 +360,7 @@ namespace CPUTILLib {
     /// Levels are numbered in listed order, so a test such as value &gt;= CPC_CONTROL_WARNING also
     /// matches CPC_CONTROL_DANGER_NOTICE and CPC_CONTROL_DANGER, which are 3 and 4.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0002 {
+    public enum CPE_CONTROL_KIND {
         
         CPC_CONTROL_NONE = 0,
         
@@ -376,7 +376,7 @@ namespace CPUTILLib {
     /// <summary>
     /// A two-value flag; 0 is CPC_SUPERVISION_NONE, so an unset value reads as none.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0003 {
+    public enum CPE_SUPERVISION_KIND {
         
         CPC_SUPERVISION_NONE = 0,
         
@@ -386,7 +386,7 @@ namespace CPUTILLib {
     /// <summary>
     /// Capital size categories 0 to 3, with CPC_CAPITAL_NULL as the zero default.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0004 {
+    public enum CPE_CAPITAL_SIZE {
         
         CPC_CAPITAL_NULL = 0,
         
@@ -400,7 +400,7 @@ namespace CPUTILLib {
     /// <summary>
     /// Sector groups 0 to 5; 0 is CPC_KOSPI200_NONE.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0005 {
+    public enum CPE_KOSPI200_KIND {
         
         CPC_KOSPI200_NONE = 0,
         
@@ -419,7 +419,7 @@ namespace CPUTILLib {
     /// Stock status 0 to 2, where the zero default is CPC_STOCK_STATUS_NORMAL rather than an empty
     /// value.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0006 {
+    public enum CPE_STOCK_STATUS_KIND {
         
         CPC_STOCK_STATUS_NORMAL = 0,
         
@@ -432,7 +432,7 @@ namespace CPUTILLib {
     /// Sixteen section kinds numbered 0 to 15 without gaps, so any value from 0 through 15 cast to
     /// this type is a named member.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0007 {
+    public enum CPE_KSE_SECTION_KIND {
         
         CPC_KSE_SECTION_KIND_NULL = 0,
         
@@ -509,7 +509,7 @@ namespace CPUTILLib {
     /// Values 0 to 10 are consecutive and CPC_LAC_ETC jumps to 99, so a value from 11 to 98 cast to
     /// this type is not a named member, and ToString prints just its number.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0009 {
+    public enum CPE_LAC_KIND {
         
         CPC_LAC_NORMAL = 0,
         
@@ -540,7 +540,7 @@ namespace CPUTILLib {
     /// Same jump to 99 for CPC_PARPRICE_CHANGE_ETC; values 3 to 98 cast to this type name no
     /// member.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0010 {
+    public enum CPE_ECT_PARPRICE_CHANGE {
         
         CPC_PARPRICE_CHANGE_NONE = 0,
         
@@ -554,7 +554,7 @@ namespace CPUTILLib {
     /// <summary>
     /// Fifteen categories numbered 0 to 14 without gaps, with CPC_VENTURE_NONE as the zero default.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0070_0011 {
+    public enum CPE_ECT_VENTURE_KIND {
         
         CPC_VENTURE_NONE = 0,
         
@@ -590,7 +590,7 @@ namespace CPUTILLib {
     /// <summary>
     /// Three right kinds at 0 to 2; CPT_ELW_RIGHT_STANDARD is the zero default.
     /// </summary>
-    public enum __MIDL___MIDL_itf_CpUtil_0001_0071_0001 {
+    public enum CPE_ECT_ELW_RIGHT_TYPE {
         
         CPT_ELW_RIGHT_STANDARD = 0,
         

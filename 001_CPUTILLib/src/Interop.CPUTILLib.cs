@@ -659,5 +659,8 @@ namespace CPUTILLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(7)]
         public virtual extern void PlusDisconnect();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _ICpCybosEvents_OnDisconnectEventHandler OnDisconnect;
     }
 }
