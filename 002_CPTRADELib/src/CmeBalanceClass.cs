@@ -14,6 +14,8 @@ namespace CPTRADELib
     [ComImport]
     public class CmeBalanceClass : ICpTdDib, CmeBalance, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Takes one integer index. The VARIANT result reaches the caller as a boxed object, so the
         /// caller must cast it to the type the field holds.

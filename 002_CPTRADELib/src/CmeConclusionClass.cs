@@ -14,6 +14,8 @@ namespace CPTRADELib
     [ComImport]
     public class CmeConclusionClass : ICpTdDib, CmeConclusion, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);

@@ -14,6 +14,8 @@ namespace CPTRADELib
     [ComImport]
     public class CmeConclusionDayClass : ICpTdDib, CmeConclusionDay, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Takes one integer index and returns the VARIANT as object, so the caller converts it
         /// before use.

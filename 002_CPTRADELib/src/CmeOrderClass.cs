@@ -14,6 +14,8 @@ namespace CPTRADELib
     [ComImport]
     public class CmeOrderClass : ICpTdDib, CmeOrder, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Takes one integer index. The VARIANT result arrives boxed as object, so the caller casts
         /// it before use.

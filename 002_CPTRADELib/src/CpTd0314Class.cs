@@ -13,6 +13,8 @@ namespace CPTRADELib {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd0314Class : ICpTdDib, CpTd0314, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]

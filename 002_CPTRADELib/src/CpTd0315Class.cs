@@ -13,6 +13,8 @@ namespace CPTRADELib {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd0315Class : ICpTdDib, CpTd0315, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// The int selects the header value to read, and the value returns as a VARIANT boxed into

@@ -18,6 +18,8 @@ namespace CPTRADELib {
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CpTd0386Class : ICpTdDib, CpTd0386, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Returns the header field at the given index as a VARIANT converted to object, so callers

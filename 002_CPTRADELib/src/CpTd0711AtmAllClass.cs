@@ -16,6 +16,8 @@ namespace CPTRADELib {
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CpTd0711AtmAllClass : ICpTdDib, CpTd0711AtmAll, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Header field by index, unwrapped from a VARIANT into object.

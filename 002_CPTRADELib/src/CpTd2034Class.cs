@@ -15,6 +15,8 @@ namespace CPTRADELib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8F3408DA-8936-4902-AA2D-13AFBEB2561A"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType((short) 2)]
     public partial class CpTd2034Class : ICpTdDib, CpTd2034, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// The VARIANT result comes back boxed, so its runtime type depends on the component and
         /// callers must check or convert it before use.

@@ -15,6 +15,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None), Guid("AB94158B-0724-46B5-985D-75D818856A56"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, TypeLibType((short) 2)]
     public partial class CpTd3661Class : ICpTdDib, CpTd3661, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);

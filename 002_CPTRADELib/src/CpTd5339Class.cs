@@ -15,6 +15,8 @@ namespace CPTRADELib
     [Guid("D82177A9-9AD3-4B30-9134-9C28BE43656D"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public partial class CpTd5339Class : ICpTdDib, CpTd5339, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);

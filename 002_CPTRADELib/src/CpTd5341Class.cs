@@ -15,6 +15,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, Guid("8203C86A-2282-4225-A79E-A9559357A3BC"), TypeLibType((short) 2)]
     public partial class CpTd5341Class : ICpTdDib, CpTd5341, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Header values come back as a boxed VARIANT, so cast or convert them only after checking
         /// the runtime type.

@@ -16,6 +16,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, TypeLibType((short) 2), Guid("4E87EAB5-DB31-4FA6-AE19-47FFFE0672B9")]
     public partial class CpTd5342Class : ICpTdDib, CpTd5342, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);

@@ -29,6 +29,8 @@ namespace CPTRADELib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpTd9084Class : ICpTdDib, CpTd9084, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// The VARIANT result is unwrapped into a boxed .NET object whose type depends on what the
@@ -136,6 +138,8 @@ namespace CPTRADELib
     [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd9085Class : ICpTdDib, CpTd9085, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// The return attribute MarshalAs(UnmanagedType.Struct) is what makes the runtime treat the
@@ -208,6 +212,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None)]
     public class CpTd9197Class : ICpTdDib, CpTd9197, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -296,6 +302,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None)]
     public class CpTdNew5331AClass : ICpTdDib, CpTdNew5331A, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -356,6 +364,8 @@ namespace CPTRADELib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpTdNew5331BClass : ICpTdDib, CpTdNew5331B, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -416,6 +426,8 @@ namespace CPTRADELib
     [ClassInterface(ClassInterfaceType.None)]
     public class CpTdNew9061Class : ICpTdDib, CpTdNew9061, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -478,6 +490,8 @@ namespace CPTRADELib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpTdNew9064Class : ICpTdDib, CpTdNew9064, CPTRADELib._ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]

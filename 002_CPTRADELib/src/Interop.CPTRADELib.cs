@@ -21,6 +21,8 @@ namespace CPTRADELib
     [ComImport, TypeLibType((short) 2), Guid("F717B1BE-567C-4F55-A140-6E02FA7B8BD9"), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd6740Class : ICpTdDib, CpTd6740, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Returns one header field chosen by the integer index. A VT_EMPTY result arrives as null
         /// and VT_NULL as DBNull.Value, so check the result before casting.
@@ -96,6 +98,8 @@ namespace CPTRADELib
     [TypeLibType((short) 2), Guid("F1BEF87C-30DC-424E-B5FC-01F1B5E10FED"), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public class CpTd6743RClass : ICpTdDib, CpTd6743R, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -139,6 +143,8 @@ namespace CPTRADELib
     [Guid("6B725C6E-D885-480B-B08C-D6AAF4BB76AC"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
     public class CpTd6750LClass : ICpTdDib, CpTd6750L, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -181,6 +187,8 @@ namespace CPTRADELib
     [Guid("138A98B2-BA82-4CB9-BFD1-5FD4AE078DDF"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd6751Class : ICpTdDib, CpTd6751, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -223,6 +231,8 @@ namespace CPTRADELib
     [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType((short) 2), ComImport, Guid("1C5CD253-54F6-4175-AD38-0F9BFE7B7B5A"), ClassInterface((short) 0)]
     public class CpTd6753Class : ICpTdDib, CpTd6753, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -264,6 +274,8 @@ namespace CPTRADELib
     [Guid("233AA076-0DF8-47DA-BAED-A035138540F8"), TypeLibType((short) 2), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface((short) 0), ComImport]
     public class CpTd6754Class : ICpTdDib, CpTd6754, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -306,6 +318,8 @@ namespace CPTRADELib
     [Guid("BB347FF1-D974-4A50-85FB-C751235AE061"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public class CpTd6831Class : ICpTdDib, CpTd6831, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
@@ -346,6 +360,8 @@ namespace CPTRADELib
     [TypeLibType((short) 2), Guid("0BF841E1-849B-4AB9-8D85-5821458A437C"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface((short) 0), ComImport]
     public class CpTd6832Class : ICpTdDib, CpTd6832, _ITdDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);

@@ -56,6 +56,12 @@ namespace CPTRADELib
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
+        event _ITdDibEvents_ReceivedEventHandler _ITdDibEvents_Event.Received
+        {
+            add { this.add_Received(value); }
+            remove { this.remove_Received(value); }
+        }
+
         public void add_Received(_ITdDibEvents_ReceivedEventHandler handler)
         {
             lock (this)
@@ -124,7 +130,7 @@ namespace CPTRADELib
         }
         public void Dispose()
         {
-           this.Finalize();
+           typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
            GC.SuppressFinalize(this);
         }
     }
