@@ -16,6 +16,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7043Class : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7043, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Takes no arguments and returns nothing, so within this class SetInputValue is the only
@@ -147,6 +149,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7212Class : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7212, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Like every member here, this extern is resolved by the runtime to the COM object's
@@ -233,6 +237,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7215AClass : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7215A, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -316,6 +322,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7215BClass : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7215B, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -399,6 +407,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7216Class : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7216, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -479,6 +489,8 @@ namespace CPSYSDIBLib
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7221Class : global::CPSYSDIBLib.ISysDib, global::CPSYSDIBLib.CpSvrNew7221, global::CPSYSDIBLib._ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Known HRESULTs map to specific exception types, such as E_INVALIDARG to

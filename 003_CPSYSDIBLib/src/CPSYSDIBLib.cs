@@ -30,6 +30,8 @@ namespace CPSYSDIBLib
     [Guid("AAFD418D-0D1A-41C1-9E70-E91962002932")]
     public class CpSvr7034Class : ISysDib, CpSvr7034, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// InternalCall with MethodCodeType.Runtime means there is no managed body; the runtime
         /// forwards the call to the COM object. DispId 1 identifies the member on the server's
@@ -165,6 +167,8 @@ namespace CPSYSDIBLib
     [Guid("1AAC83CC-FA40-485F-952F-FB5667392E4F")]
     public class CpSvr7037Class : ISysDib, CpSvr7037, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -238,6 +242,8 @@ namespace CPSYSDIBLib
     [Guid("EA332802-B845-4C3D-8C3A-BBF6D0B11B79")]
     public class CpSvr7043Class : ISysDib, CpSvr7043, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -312,6 +318,8 @@ namespace CPSYSDIBLib
     [Guid("C8C73E26-6C02-46CB-B8B6-1600E5A86A6B")]
     public class CpSvr7063Class : ISysDib, CpSvr7063, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -385,6 +393,8 @@ namespace CPSYSDIBLib
     [Guid("42A23EE1-5CB9-4F9F-8467-208ED8602665")]
     public class CpSvr7066Class : ISysDib, CpSvr7066, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -458,6 +468,8 @@ namespace CPSYSDIBLib
     [Guid("10674C56-4ACC-4104-BC8D-42F855EBA17D")]
     public class CpSvr7068Class : ISysDib, CpSvr7068, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Request();

@@ -28,6 +28,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpMarketWatchClass : ISysDib, CpMarketWatch, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// With no managed body, the runtime dispatches this call to the COM object; since it
         /// returns void, a failure HRESULT surfaces only as a thrown exception.
@@ -143,6 +145,8 @@ namespace CPSYSDIBLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpMarketWatchSClass : ISysDib, CpMarketWatchS, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -216,6 +220,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr2221Class : ISysDib, CpSvr2221, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -289,6 +295,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr3744Class : ISysDib, CpSvr3744, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -363,6 +371,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr3745Class : ISysDib, CpSvr3745, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -434,6 +444,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7033Class : ISysDib, CpSvr7033, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();

@@ -20,6 +20,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CmeCurOnlyClass : ISysDib, CmeCurOnly, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();

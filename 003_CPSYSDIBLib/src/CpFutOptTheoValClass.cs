@@ -20,6 +20,8 @@ namespace CPSYSDIBLib
     [Guid("FFE900B3-D906-492B-9AA1-C9411371C108")]
     public class CpFutOptTheoValClass : ISysDib, CpFutOptTheoVal, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();

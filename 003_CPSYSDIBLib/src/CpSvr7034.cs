@@ -8,7 +8,6 @@ namespace CPSYSDIBLib
 {
 
     [ComImport]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [Guid("AAFD418D-0D1A-41C1-9E70-E91962002932")]
     [CoClass(typeof(CpSvr7034Class))]
     public interface CpSvr7034 : ISysDib, _ISysDibEvents_Event

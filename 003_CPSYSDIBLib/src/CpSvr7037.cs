@@ -10,7 +10,6 @@ namespace CPSYSDIBLib
     [ComImport]
     [Guid("1AAC83CC-FA40-485F-952F-FB5667392E4F")]
     [CoClass(typeof(CpSvr7037Class))]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public interface CpSvr7037 : ISysDib, _ISysDibEvents_Event
     {
     }

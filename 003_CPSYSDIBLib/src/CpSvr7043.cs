@@ -10,7 +10,6 @@ namespace CPSYSDIBLib
     [ComImport]
     [Guid("EA332802-B845-4C3D-8C3A-BBF6D0B11B79")]
     [CoClass(typeof(CpSvr7043Class))]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public interface CpSvr7043 : ISysDib, _ISysDibEvents_Event
     {
     }

@@ -10,7 +10,6 @@ namespace CPSYSDIBLib
     [ComImport]
     [Guid("C8C73E26-6C02-46CB-B8B6-1600E5A86A6B")]
     [CoClass(typeof(CpSvr7063Class))]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public interface CpSvr7063 : ISysDib, _ISysDibEvents_Event
     {
     }

@@ -8,7 +8,6 @@ namespace CPSYSDIBLib
 {
 
     [ComImport]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [CoClass(typeof(CpSvr7066Class))]
     [Guid("42A23EE1-5CB9-4F9F-8467-208ED8602665")]
     public interface CpSvr7066 : ISysDib, _ISysDibEvents_Event

@@ -10,7 +10,6 @@ namespace CPSYSDIBLib
     [ComImport]
     [CoClass(typeof(CpSvr7068Class))]
     [Guid("10674C56-4ACC-4104-BC8D-42F855EBA17D")]
-    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public interface CpSvr7068 : ISysDib, _ISysDibEvents_Event
     {
     }

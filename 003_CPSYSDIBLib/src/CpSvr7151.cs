@@ -28,6 +28,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7151Class : ISysDib, CpSvr7151, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -150,6 +152,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7210TClass : ISysDib, CpSvr7210T, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -240,6 +244,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7210dClass : ISysDib, CpSvr7210d, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -331,6 +337,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7236Class : ISysDib, CpSvr7236, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -421,6 +429,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7238Class : ISysDib, CpSvr7238, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -510,6 +520,8 @@ namespace CPSYSDIBLib {
     TypeLibType(TypeLibTypeFlags.FCanCreate),
     ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7240Class : ISysDib, CpSvr7240, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
    
 
 
@@ -589,4 +601,14 @@ namespace CPSYSDIBLib {
 
 
     #endregion
+
+    /// <summary>
+    /// Lets new CpSvr7151() create a CpSvr7151Class COM object.
+    /// </summary>
+    [ComImport]
+    [Guid("250EDB54-764B-4015-979A-2B1819C8F4BA")]
+    [CoClass(typeof(CpSvr7151Class))]
+    public interface CpSvr7151 : ISysDib, _ISysDibEvents_Event
+    {
+    }
 }

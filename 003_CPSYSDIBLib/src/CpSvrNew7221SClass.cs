@@ -20,6 +20,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8A0FAF47-A6A1-4518-B66A-61B7143C389C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7221SClass : ISysDib, CpSvrNew7221S, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();

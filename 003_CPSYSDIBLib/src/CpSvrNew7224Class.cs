@@ -14,6 +14,8 @@ namespace CPSYSDIBLib
     [ComImport, ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), Guid("E8931FA7-2E91-416F-85B8-F80351FD5C24"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CpSvrNew7224Class : ISysDib, CpSvrNew7224, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();

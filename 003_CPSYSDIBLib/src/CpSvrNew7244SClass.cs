@@ -18,6 +18,8 @@ namespace CPSYSDIBLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5B6B6338-5843-4D9F-87BB-5C5BB40C579D"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvrNew7244SClass : ISysDib, CpSvrNew7244S, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();

@@ -13,6 +13,8 @@ namespace CPSYSDIBLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D03AB487-0553-4F48-8DAA-C7A8C1549B11"), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CpSvrNew8300Class : ISysDib, CpSvrNew8300, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Request, Subscribe and Unsubscribe return void. No PreserveSig is set, so a failing
         /// HRESULT from the native call is raised by the runtime as a COMException.

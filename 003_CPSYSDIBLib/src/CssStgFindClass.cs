@@ -23,6 +23,8 @@ namespace CPSYSDIBLib
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CssStgFindClass : ISysDib, CssStgFind, _ISysDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();

@@ -18,6 +18,8 @@ namespace CPSYSDIBLib
 	[ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
 	public class ElwAllClass : ISysDib, ElwAll, _ISysDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();

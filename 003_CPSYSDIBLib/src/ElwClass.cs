@@ -18,6 +18,8 @@ namespace CPSYSDIBLib
 	[ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
 	public class ElwClass : ISysDib, Elw, _ISysDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// Request, Subscribe and Unsubscribe take no arguments and return nothing; a failure
 		/// HRESULT from the COM object is thrown as an exception.

@@ -23,6 +23,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.ClassInterface((short)0)]
     [global::System.Runtime.InteropServices.Guid("1B54A2E7-8F72-4825-B109-7E2DD61D6C8E")]
     public class CpSvr7254Class : ISysDib, CpSvr7254, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Has no managed body: extern with MethodImplOptions.InternalCall on a ComImport class
         /// makes the runtime forward the call to the COM object. A failing HRESULT from that object
@@ -116,6 +118,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.Guid("23DEEA4C-FCF5-49B6-B1A8-07EF1D6D4AD4")]
     [global::System.Runtime.InteropServices.TypeLibType((short)2)]
     public class CpSvr7726Class : ISysDib, CpSvr7726, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// DispId(1) is the id that late-bound IDispatch callers use to find this member. Each
         /// DispId binds its own member, so moving a declaration does no harm, but editing the
@@ -200,6 +204,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.ClassInterface((short)0)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7326Class : ISysDib, CpSvr7326, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
@@ -283,6 +289,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.ClassInterface((short)0)]
     [global::System.Runtime.InteropServices.Guid("AF9498CB-FFBC-45FA-A5B5-3BE5E48146E5")]
     public class CpSvr7748Class : ISysDib, CpSvr7748, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// If the COM object lives in a different apartment from the calling thread, COM marshals
         /// the call across. The caller still waits, but the work runs on the object's own apartment
@@ -365,6 +373,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.Guid("435AC599-969D-46A0-B119-6D7C4C7F5AB7")]
     [global::System.Runtime.InteropServices.TypeLibType((short)2)]
     public class CpSvr7921Class : ISysDib, CpSvr7921, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
@@ -447,6 +457,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.TypeLibType((short)2)]
     [global::System.Runtime.InteropServices.ClassInterface((short)0)]
     public class CpSvr8114Class : ISysDib, CpSvr8114, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Construction fails outright if the class id cannot be created, so any instance that
         /// reaches this call holds a live COM object unless it has been released.

@@ -21,6 +21,8 @@ namespace CPSYSDIBLib
     [ComImport, ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DB6CADF4-515A-4845-BE7B-ECA2D93DAB26"), ClassInterface(ClassInterfaceType.None)]
     public class CpSvr8548Class : ISysDib, CpSvr8548, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// The runtime hands this bodiless call, like every extern InternalCall member here, to the
         /// COM object. A failing HRESULT reaches the caller as an exception rather than as a return
@@ -67,6 +69,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), Guid("0F5B7F6F-A5B6-4296-94DB-98373EEE1598"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class CpSvr8241Class : ISysDib, CpSvr8241, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -103,6 +107,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("02762DC2-93FA-48CA-897C-DAE7D68514AB"), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr8119SClass : ISysDib, CpSvr8119S, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -139,6 +145,8 @@ namespace CPSYSDIBLib
     [ComImport, ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C6CE0564-B055-46AA-A406-DF1AF0A549C2")]
     public class CpSvr9842SClass : ISysDib, CpSvr9842S, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -175,6 +183,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("772812D7-6F16-41C5-9E4A-95955F9203DC"), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr9619SClass : ISysDib, CpSvr9619S, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -211,6 +221,8 @@ namespace CPSYSDIBLib
     [Guid("79A10F99-442F-472D-8088-816B25F85523"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr9842Class : ISysDib, CpSvr9842, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

@@ -12,6 +12,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ElwInvestClass : ISysDib, ElwInvest, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Request (DispId 1) takes no arguments and returns nothing, so its outcome cannot come
         /// back through the call itself. It must be read afterwards through the getters on this
@@ -142,6 +144,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ElwJpbid2Class : ISysDib, ElwJpbid2, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// ElwJpbid2Class activates the COM class named by its own GUID but repeats
         /// ElwInvestClass's members and DispIds one for one. Because both classes implement
@@ -231,6 +235,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ElwJpbidClass : ISysDib, ElwJpbid, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// ElwJpbidClass has its own GUID, distinct from ElwJpbid2Class's, so the two wrappers
         /// activate different COM classes even though their members and DispIds match.
@@ -314,6 +320,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ElwUnderCurClass : ISysDib, ElwUnderCur, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// ElwUnderCurClass is another creatable coclass with its own GUID and the same thirteen
         /// members. Its runtime callable wrapper keeps the COM object alive until the wrapper is
@@ -399,6 +407,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class EurexBidClass : ISysDib, EurexBid, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// EurexBidClass activates its own GUID and sources _ISysDibEvents. Adding a handler
         /// through its _ISysDibEvents_Event implementation makes the runtime connect to the COM
@@ -483,6 +493,8 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class EurexCurOnlyClass : ISysDib, EurexCurOnly, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// EurexCurOnlyClass, the last of the six coclasses, has its own GUID and the same member
         /// layout, so the same calling pattern applies as with the other classes.

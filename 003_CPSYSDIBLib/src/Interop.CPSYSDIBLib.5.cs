@@ -27,6 +27,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class EurexDailyClass : ISysDib, EurexDaily, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Each DispId ties a member to the dispatch id the component publishes; changing a number
         /// would route the call to a different member or make it fail.
@@ -113,6 +115,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class EurexJpbidClass : ISysDib, EurexJpbid, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Dispatch ids here must match those in EurexDailyClass, since both classes implement
         /// ISysDib.
@@ -170,6 +174,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class EurexMstClass : ISysDib, EurexMst, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Calls go to the COM object created from this class's Guid, so the same method name can
         /// reach different component behaviour in each class.
@@ -224,6 +230,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class FOExpectCurClass : ISysDib, FOExpectCur, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -278,6 +286,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class FutOptChartClass : ISysDib, FutOptChart, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -329,6 +339,8 @@ namespace CPSYSDIBLib
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class FutureJpBidClass : ISysDib, FutureJpBid, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]

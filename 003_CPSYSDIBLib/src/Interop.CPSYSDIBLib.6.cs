@@ -22,6 +22,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("39DADC73-104A-4C23-AC9B-9875B35EA194"), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class K200ExpectClass : ISysDib, K200Expect, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// These members have no body. On a ComImport class, extern lets the runtime forward each
         /// call to the underlying COM object, and each DispId must equal the one in ISysDib for
@@ -83,6 +85,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D71F9B56-85A0-49F8-B102-19C223ACF298")]
     public class MarketEyeClass : ISysDib, MarketEye, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         public virtual extern void Request();
         [DispId(2)]
@@ -119,6 +123,8 @@ namespace CPSYSDIBLib
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), Guid("3014C34B-46C3-4440-B6F5-93997817047B")]
     public class NStockCurClass : ISysDib, NStockCur, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         public virtual extern void Request();
         [DispId(2)]
@@ -150,6 +156,8 @@ namespace CPSYSDIBLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("D3825EE2-C49F-4756-890D-530CDAA25EC5")]
     public class NStockMstClass : ISysDib, NStockMst, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         public virtual extern void Request();
         [DispId(2)]
@@ -185,6 +193,8 @@ namespace CPSYSDIBLib
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport, Guid("928A6FAF-3874-42D6-BCB6-74D65F758B35")]
     public class OptionCurOnlyClass : ISysDib, OptionCurOnly, _ISysDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         public virtual extern void Request();
         [DispId(2)]

@@ -24,6 +24,8 @@ namespace CPSYSDIBLib {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport()]
     public class StockUniJpBidClass : ISysDib, StockUniJpBid, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// No managed body exists: InternalCall with the Runtime code type makes the CLR route the
         /// call to the COM object by this member's identity. Each DispId here must therefore match
@@ -119,6 +121,8 @@ namespace CPSYSDIBLib {
     [Guid("7E291B7A-D229-4741-A8C1-C33B0DBBF6FB")]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport()]
     public class StockUniMstClass : ISysDib, StockUniMst, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1)]
         public virtual extern void Request();
@@ -174,6 +178,8 @@ namespace CPSYSDIBLib {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport()]
     public class StockUniWeekClass : ISysDib, StockUniWeek, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -229,6 +235,8 @@ namespace CPSYSDIBLib {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport()]
     public class WorldCurClass : ISysDib, WorldCur, _ISysDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();

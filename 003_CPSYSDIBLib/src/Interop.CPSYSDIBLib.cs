@@ -15,113 +15,15 @@ namespace CPSYSDIBLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Outgoing callback contract that the COM object calls into; the sink helper implements it so
-    /// the runtime can hand a managed object to the connection point.
-    /// </summary>
-    [TypeLibType((short)0x1010)]
-    public interface _ISysDibEvents
-    {
-        /// <summary>
-        /// Carries no arguments, so a handler learns only that something arrived and reads the
-        /// values back through the getters of the object it subscribed to.
-        /// </summary>
-        [DispId(1)]
-        void Received();
-    }
-
-    /// <summary>
     /// Managed event form of the callback interface, letting callers attach a delegate with +=
     /// instead of implementing the sink interface themselves.
     /// </summary>
     [TypeLibType(0x1010)]
+    [ComEventInterface(typeof(_ISysDibEvents), typeof(_ISysDibEvents_EventProvider))]
     public interface _ISysDibEvents_Event
     {
         [DispId(1)]
         event _ISysDibEvents_ReceivedEventHandler Received;
-    }
-
-    /// <summary>
-    /// Shared contract of every coclass here; calls are dispatched by DispId, so the ids, not the
-    /// names or declaration order, must match what the COM object exposes.
-    /// </summary>
-    [TypeLibType((short)0x1010)]
-    public interface ISysDib
-    {
-        [DispId(1)]
-        void Request();
-
-        [DispId(2)]
-        void Subscribe();
-
-        [DispId(3)]
-        void Unsubscribe();
-
-        /// <summary>
-        /// Returns a VARIANT marshalled as object, so the caller receives whatever boxed type the
-        /// COM side holds for that header index and must cast or convert it.
-        /// </summary>
-        [DispId(7)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object GetHeaderValue([In] int __MIDL__ISysDib0000);
-
-        /// <summary>
-        /// The two integer indices together select one data value; the result is a boxed VARIANT
-        /// just like the header getter's.
-        /// </summary>
-        [DispId(8)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
-
-        /// <summary>
-        /// Reads back an input field by index as a boxed VARIANT, the counterpart of SetInputValue.
-        /// </summary>
-        [DispId(10)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object GetInputValue([In] int __MIDL__ISysDib0003);
-
-        /// <summary>
-        /// newVal is marshalled as a VARIANT, so a boxed number or a string can be passed; input
-        /// fields are set before Request, BlockRequest or Subscribe is called.
-        /// </summary>
-        [DispId(11)]
-        void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
-
-        /// <summary>
-        /// Status is a 16-bit value; read it together with the two message strings after a call to
-        /// judge whether it succeeded.
-        /// </summary>
-        [DispId(12)]
-        short GetDibStatus();
-
-        /// <summary>
-        /// Returned as a BSTR that the marshaller converts to a managed string.
-        /// </summary>
-        [DispId(13)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetDibMsg1();
-
-        [DispId(14)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetDibMsg2();
-
-        /// <summary>
-        /// Unlike Request, which returns nothing, this returns a 16-bit result code to the caller.
-        /// </summary>
-        [DispId(15)]
-        short BlockRequest();
-
-        /// <summary>
-        /// Shares the void, argument-free shape of Subscribe but has its own dispatch id, so the
-        /// two are distinct operations on the COM side.
-        /// </summary>
-        [DispId(16)]
-        void SubscribeLatest();
-
-        /// <summary>
-        /// Same as BlockRequest but with a 16-bit option value passed in.
-        /// </summary>
-        [DispId(17)]
-        short BlockRequest2([In] short BlockOption);
     }
 
     /// <summary>
@@ -766,12 +668,6 @@ namespace CPSYSDIBLib
     }
 
     /// <summary>
-    /// Parameterless delegate matching Received, so handlers receive no sender and must keep their
-    /// own reference to the object they subscribed to.
-    /// </summary>
-    public delegate void _ISysDibEvents_ReceivedEventHandler();
-
-    /// <summary>
     /// Hidden helper handed to the COM connection point, one instance per attached delegate;
     /// ClassInterfaceType.None means COM sees it only through the callback interface.
     /// </summary>
@@ -928,7 +824,7 @@ namespace CPSYSDIBLib
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
