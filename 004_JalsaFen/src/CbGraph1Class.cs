@@ -27,6 +27,8 @@ namespace JalsaFen;
 [System.Runtime.InteropServices.ComImport]
 public class CbGraph1Class : IDib, CbGraph1, _IDibEvents_Event
 {
+    [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// Returns one header value chosen by an int index. The result is converted from a VARIANT, so
     /// its runtime type follows the VARIANT's type.

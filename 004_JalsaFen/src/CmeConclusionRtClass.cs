@@ -25,6 +25,8 @@ namespace JalsaFen;
 [System.Runtime.InteropServices.ComImport]
 public class CmeConclusionRtClass : IDib, CmeConclusionRt, _IDibEvents_Event
 {
+    [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// Returns the header value at one int index, converted from a VARIANT, so its runtime type
     /// follows the VARIANT's type.

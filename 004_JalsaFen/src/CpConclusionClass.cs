@@ -25,6 +25,8 @@ namespace JalsaFen;
 [System.Runtime.InteropServices.ComImport]
 public class CpConclusionClass : IDib, CpConclusion, _IDibEvents_Event
 {
+    [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// Returns one header entry chosen by an int index, as an object whose type follows the VARIANT
     /// that the COM object returns.

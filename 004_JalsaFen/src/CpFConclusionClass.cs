@@ -25,6 +25,8 @@ namespace JalsaFen;
 [System.Runtime.InteropServices.ComImport]
 public class CpFConclusionClass : IDib, CpFConclusion, _IDibEvents_Event
 {
+    [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// Returns the header value at an int index; the object is converted from a VARIANT, so its
     /// runtime type follows that VARIANT.

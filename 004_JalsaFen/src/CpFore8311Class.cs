@@ -25,6 +25,8 @@ namespace JalsaFen;
 [System.Runtime.InteropServices.ComImport]
 public class CpFore8311Class : IDib, CpFore8311, _IDibEvents_Event
 {
+    [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// Returns one header value chosen by an int index, converted from a VARIANT, so its runtime
     /// type follows the VARIANT's type.

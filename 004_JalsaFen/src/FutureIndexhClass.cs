@@ -18,6 +18,8 @@ namespace JalsaFen
 	[ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("A8341025-9D81-467C-8D44-5F569BF37842"), TypeLibType((short)2), ClassInterface((short)0)]
 	public class FutureIndexhClass : IDib, FutureIndexh, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// One public method here implements the matching member of both IDib and FutureIndexh, so
 		/// a signature change must still match both interfaces.

@@ -17,6 +17,8 @@ namespace JalsaFen
 	[ComImport, Guid("B28635B1-FF2B-4E03-98CC-427D71AA5AC4"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), ClassInterface((short)0), TypeLibType((short)2)]
 	public class FutureIndexiClass : IDib, FutureIndexi, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// InternalCall with extern means there is no managed body; the runtime forwards the call
 		/// to the COM object.

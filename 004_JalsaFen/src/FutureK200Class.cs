@@ -17,6 +17,8 @@ namespace JalsaFen
 	[ComImport, ClassInterface((short)0), TypeLibType((short)2), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("52F1E791-07E5-49DD-ADBD-4F59CEE7E56D")]
 	public class FutureK200Class : IDib, FutureK200, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// The DispIds match the interface so late-bound callers reach the same members;
 		/// early-bound calls go through the interface slots.

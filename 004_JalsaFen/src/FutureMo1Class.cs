@@ -16,6 +16,8 @@ namespace JalsaFen
 	[ComImport, ClassInterface((short)0), Guid("8F86C563-8079-47FD-979E-6C4C7D647786"), TypeLibType((short)2), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureMo1Class : IDib, FutureMo1, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Request();
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]

@@ -16,6 +16,8 @@ namespace JalsaFen
 	[ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("1583EA45-B4D3-4B3A-8018-A0FDF8334619"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureMstClass : IDib, FutureMst, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Request();
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

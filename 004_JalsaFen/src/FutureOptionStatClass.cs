@@ -16,6 +16,8 @@ namespace JalsaFen
 	[ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("76F545B3-CAD9-4474-BA39-F67352924174"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureOptionStatClass : IDib, FutureOptionStat, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// With InternalCall and extern there is no managed body; the runtime forwards each call to
 		/// the COM object.

@@ -24,6 +24,8 @@ namespace JalsaFen
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), TypeLibType((short) 2), Guid("A58788CC-6F6D-4287-8194-D1D5EBFC13CE")]
     public class StockOutCurClass : IDib, StockOutCur, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// InternalCall with extern means there is no managed body: the runtime forwards the call
         /// to the COM object, and DispId 1 is the dispatch ID used for late-bound calls.
@@ -89,6 +91,8 @@ namespace JalsaFen
     [ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D5575F8-D57A-443E-80E8-F2A26F8FC168"), TypeLibType((short) 2), ClassInterface((short) 0)]
     public class StockOutMstClass : IDib, StockOutMst, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -129,6 +133,8 @@ namespace JalsaFen
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D9E7343-8C92-430A-9C8D-F8C6DCF3D635"), TypeLibType((short) 2)]
     public class StockStuClass : IDib, StockStu, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -165,6 +171,8 @@ namespace JalsaFen
     [ComImport, TypeLibType((short) 2), Guid("7C79B1F6-0E74-11D4-823A-00105A7C4F8C"), ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class StockWeekClass : IDib, StockWeek, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

@@ -27,6 +27,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr7719Class : IDib, CpSvr7719, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// `extern` with InternalCall and MethodCodeType.Runtime gives this method no managed body:
         /// the runtime supplies the call into the COM object. A failing HRESULT from the object
@@ -132,6 +134,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr7818CClass : IDib, CpSvr7818C, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -209,6 +213,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr7818Class : IDib, CpSvr7818, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -286,6 +292,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr7819CClass : IDib, CpSvr7819C, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -365,6 +373,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr7819Class : IDib, CpSvr7819, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();
@@ -439,6 +449,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr8081Class : IDib, CpSvr8081, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Request();

@@ -27,6 +27,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr8111KSClass : IDib, CpSvr8111KS, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// On a ComImport class, an extern InternalCall method has no managed body, and the runtime
         /// routes the call to the COM object. A failing HRESULT from the component is raised as a
@@ -105,6 +107,8 @@ namespace JalsaFen
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class CpSvr8111SClass : IDib, CpSvr8111S, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -161,6 +165,8 @@ namespace JalsaFen
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class CpSvr8116Class : IDib, CpSvr8116, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,6 +222,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr8119Class : IDib, CpSvr8119, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -268,6 +276,8 @@ namespace JalsaFen
     [ComImport]
     public class CpSvr8300Class : IDib, CpSvr8300, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -322,6 +332,8 @@ namespace JalsaFen
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class CpSvr8412Class : IDib, CpSvr8412, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]

@@ -26,6 +26,8 @@ namespace JalsaFen
     [ComImport()]
     public class CpSvrNew8119Class : IDib, CpSvrNew8119, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// InternalCall with extern and no body means the runtime routes the call to the matching
@@ -148,6 +150,8 @@ namespace JalsaFen
     [ComImport()]
     public class CpSvrNew8119DayClass : IDib, CpSvrNew8119Day, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// Each instance holds its own COM object, so a Request on this instance doesn't touch the
@@ -222,6 +226,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvrNew8300Class : IDib, CpSvrNew8300, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -297,6 +303,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EurexConclusionRtClass : IDib, EurexConclusionRt, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -371,6 +379,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ExpectIndexRClass : IDib, ExpectIndexR, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -450,6 +460,8 @@ namespace JalsaFen
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ExpectIndexSClass : IDib, ExpectIndexS, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

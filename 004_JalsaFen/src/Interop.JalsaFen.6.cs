@@ -28,6 +28,8 @@ namespace JalsaFen
   [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
   [ClassInterface(ClassInterfaceType.None)]
   public class FutOptRestClass : IDib, FutOptRest, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     /// <summary>
     /// InternalCall together with ComImport gives this member no managed body. The runtime marshals
     /// the call to the COM object using the DispId, and a failing HRESULT from the component
@@ -120,6 +122,8 @@ namespace JalsaFen
   [Guid("12A49893-A2E9-42A0-9DD4-C28851E597D0")]
   [ClassInterface(ClassInterfaceType.None)]
   public class FutureBid1Class : IDib, FutureBid1, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     [DispId(1)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Request();
@@ -185,6 +189,8 @@ namespace JalsaFen
   [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
   [ClassInterface(ClassInterfaceType.None)]
   public class FutureCurOnlyClass : IDib, FutureCurOnly, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1)]
     public virtual extern void Request();
@@ -249,6 +255,8 @@ namespace JalsaFen
   [ClassInterface(ClassInterfaceType.None)]
   [Guid("8F101465-F973-4601-ABF6-7B281A79C93C")]
   public class FutureCurrClass : IDib, FutureCurr, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     [DispId(1)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Request();
@@ -313,6 +321,8 @@ namespace JalsaFen
   [Guid("CEE55BF3-DE0B-46B9-AD5E-108D875E54FE")]
   [ClassInterface(ClassInterfaceType.None)]
   public class FutureFtuClass : IDib, FutureFtu, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     [DispId(1)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Request();
@@ -378,6 +388,8 @@ namespace JalsaFen
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
   public class FutureGr1Class : IDib, FutureGr1, _IDibEvents_Event {
+      [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+      public virtual extern event _IDibEvents_ReceivedEventHandler Received;
     [DispId(1)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Request();

@@ -27,6 +27,8 @@ namespace JalsaFen
 	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureOptionStatPBClass : IDib, FutureOptionStatPB, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		/// <summary>
 		/// The extern InternalCall body is supplied by the runtime, which routes the call to the
 		/// wrapped COM object. DispId 1 must stay equal to IDib.Request's DispId, or late-bound
@@ -131,6 +133,8 @@ namespace JalsaFen
 	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureWeek1Class : IDib, FutureWeek1, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();
@@ -209,6 +213,8 @@ namespace JalsaFen
 	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureWideClass : IDib, FutureWide, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();
@@ -390,6 +396,8 @@ namespace JalsaFen
 	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class OptionAtmClass : IDib, OptionAtm, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();
@@ -461,6 +469,8 @@ namespace JalsaFen
 	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class OptionBidClass : IDib, OptionBid, _IDibEvents_Event
 	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern void Request();

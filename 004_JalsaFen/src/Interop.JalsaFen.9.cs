@@ -24,6 +24,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockJpbidClass : IDib, StockJpbid, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// InternalCall plus extern means there is no managed body: the runtime forwards the call
@@ -116,6 +118,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockMember1Class : IDib, StockMember1, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -196,6 +200,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockMemberClass : IDib, StockMember, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -273,6 +279,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockMst2Class : IDib, StockMst2, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -350,6 +358,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockMstClass : IDib, StockMst, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -426,6 +436,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class StockMstmClass : IDib, StockMstm, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

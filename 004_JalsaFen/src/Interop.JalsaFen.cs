@@ -23,6 +23,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CpFore8312Class : JalsaFen.IDib, JalsaFen.CpFore8312, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// extern with InternalCall means the method has no IL body. The runtime sends the call to
         /// the COM object through the interface member this method implements. When the object
@@ -152,6 +154,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CpSvr7223Class : JalsaFen.IDib, JalsaFen.CpSvr7223, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// Each instance created with new is a separate COM object. Two CpSvr7223Class instances do
         /// not share anything on the managed side, and calls on one never reach the other.
@@ -236,6 +240,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class CpSvr7225Class : JalsaFen.IDib, JalsaFen.CpSvr7225, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void Request();
@@ -315,6 +321,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CpSvr7244Class : JalsaFen.IDib, JalsaFen.CpSvr7244, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void Request();
@@ -389,6 +397,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CpSvr7246Class : JalsaFen.IDib, JalsaFen.CpSvr7246, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void Request();
@@ -463,6 +473,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.Guid("5E64D7D7-D393-4326-95AD-3FCBA4A4BF46")]
     public class CpSvr7718Class : JalsaFen.IDib, JalsaFen.CpSvr7718, JalsaFen._IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void Request();

@@ -22,6 +22,8 @@ namespace JalsaFen {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class OptionCallput2Class : IDib, OptionCallput2, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]

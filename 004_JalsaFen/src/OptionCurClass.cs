@@ -22,6 +22,8 @@ namespace JalsaFen {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class OptionCurClass : IDib, OptionCur, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
         /// DispId ties the member to dispatch identifier 1; keep each DispId equal to the COM

@@ -17,6 +17,8 @@ namespace JalsaFen {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class OptionGr1Class : IDib, OptionGr1, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -22,6 +22,8 @@ namespace JalsaFen {
     [ComImport]
     public class SoptionMstClass : IDib, SoptionMst, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Request();

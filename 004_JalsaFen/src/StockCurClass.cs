@@ -21,6 +21,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class StockCurClass : IDib, StockCur, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 
         /// <summary>
         /// No member sets PreserveSig, so a failing HRESULT from the component is thrown as a

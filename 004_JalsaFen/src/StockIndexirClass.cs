@@ -21,6 +21,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class StockIndexirClass : IDib, StockIndexir, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 
         /// <summary>
         /// Returns nothing, so a failure inside the component can surface only as a COMException,

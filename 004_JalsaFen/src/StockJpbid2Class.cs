@@ -21,6 +21,8 @@ namespace JalsaFen
     [System.Runtime.InteropServices.ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class StockJpbid2Class : IDib, StockJpbid2, _IDibEvents_Event
     {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
 
         /// <summary>
         /// Without PreserveSig, a failing HRESULT from this or any other member here is thrown as a

@@ -24,6 +24,8 @@ namespace JalsaFen {
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr8082Class : IDib, CpSvr8082, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         /// <summary>
         /// InternalCall together with extern leaves no managed body, and the runtime forwards the
         /// call to the wrapped COM object. DispId records the dispatch identifier used by
@@ -124,6 +126,8 @@ namespace JalsaFen {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class CpSvr8083Class : IDib, CpSvr8083, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -188,6 +192,8 @@ namespace JalsaFen {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr8091Class : IDib, CpSvr8091, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -252,6 +258,8 @@ namespace JalsaFen {
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpSvr8091SClass : IDib, CpSvr8091S, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -312,6 +320,8 @@ namespace JalsaFen {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class CpSvr8092SClass : IDib, CpSvr8092S, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
@@ -376,6 +386,8 @@ namespace JalsaFen {
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     [Guid("4BDD0A5C-CBD7-426A-A1B0-CD7BB6DA3EF7")]
     public class CpSvr8111Class : IDib, CpSvr8111, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Request();
