@@ -22,17 +22,20 @@ namespace CPTRADELib {
         
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
 int __MIDL__ICpTdDib0000);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
 int __MIDL__ICpTdDib0001, [In()]
 int __MIDL__ICpTdDib0002);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
 int __MIDL__ICpTdDib0003);
         
@@ -41,20 +44,24 @@ int __MIDL__ICpTdDib0003);
         /// or string can be passed as the input.
         /// </summary>
         [DispId(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
 int __MIDL__ICpTdDib0004, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         
         [DispId(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         
         /// <summary>
@@ -62,13 +69,16 @@ object newVal);
         /// forwards a short option.
         /// </summary>
         [DispId(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         
         [DispId(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()]
 short BlockOption);
         
         [DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short Request();
     }
 }

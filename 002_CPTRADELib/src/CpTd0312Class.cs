@@ -22,11 +22,13 @@ namespace CPTRADELib {
         /// </summary>
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
 int __MIDL__ICpTdDib0000);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
 int __MIDL__ICpTdDib0001, [In()]
 int __MIDL__ICpTdDib0002);
@@ -37,24 +39,29 @@ int __MIDL__ICpTdDib0002);
         /// </summary>
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
 int __MIDL__ICpTdDib0003);
         
         [DispId(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
 int __MIDL__ICpTdDib0004, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         
         [DispId(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         
         /// <summary>
@@ -62,13 +69,16 @@ object newVal);
         /// here.
         /// </summary>
         [DispId(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         
         [DispId(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()]
 short BlockOption);
         
         [DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short Request();
     }
 }

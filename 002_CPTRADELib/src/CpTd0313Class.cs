@@ -22,6 +22,7 @@ namespace CPTRADELib {
         
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
 int __MIDL__ICpTdDib0000);
         
@@ -31,36 +32,44 @@ int __MIDL__ICpTdDib0000);
         /// </summary>
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
 int __MIDL__ICpTdDib0001, [In()]
 int __MIDL__ICpTdDib0002);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
 int __MIDL__ICpTdDib0003);
         
         [DispId(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
 int __MIDL__ICpTdDib0004, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         
         [DispId(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         
         [DispId(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         
         [DispId(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()]
 short BlockOption);
         
@@ -69,6 +78,7 @@ short BlockOption);
         /// call to a different COM method.
         /// </summary>
         [DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short Request();
     }
 }

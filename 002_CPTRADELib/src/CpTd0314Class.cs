@@ -18,17 +18,20 @@ namespace CPTRADELib {
         
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
 int __MIDL__ICpTdDib0000);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
 int __MIDL__ICpTdDib0001, [In()]
 int __MIDL__ICpTdDib0002);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
 int __MIDL__ICpTdDib0003);
         
@@ -37,12 +40,14 @@ int __MIDL__ICpTdDib0003);
         /// marshaled as a VARIANT.
         /// </summary>
         [DispId(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
 int __MIDL__ICpTdDib0004, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         
         [DispId(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         
         /// <summary>
@@ -50,13 +55,16 @@ object newVal);
         /// </summary>
         [DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         
         [DispId(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         
         /// <summary>
@@ -64,10 +72,12 @@ object newVal);
         /// from COM.
         /// </summary>
         [DispId(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()]
 short BlockOption);
         
         [DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short Request();
     }
 }

@@ -34,10 +34,13 @@ namespace CPSYSDIBLib
         /// would route the call to a different member or make it fail.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         /// <summary>
         /// UnmanagedType.Struct marshals the result as a VARIANT, so it arrives as a boxed object
@@ -46,6 +49,7 @@ namespace CPSYSDIBLib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         /// <summary>
         /// Takes two int indexes where GetHeaderValue takes one, so these values are addressed by a
@@ -53,24 +57,28 @@ namespace CPSYSDIBLib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         /// <summary>
         /// Reads back one input by its int index as a VARIANT, mirroring SetInputValue.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         /// <summary>
         /// newVal is marshalled as a VARIANT, so boxed int, short or string values can be passed;
         /// an argument the marshaler cannot map to a VARIANT fails at the call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Returns a 16-bit status code whose values are defined by the component, not in this
         /// code.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         /// <summary>
         /// The BSTR the component returns is copied into a managed string by the marshaler, and the
@@ -78,29 +86,34 @@ namespace CPSYSDIBLib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         /// <summary>
         /// Same marshalling as GetDibMsg1, at dispatch id 14.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         /// <summary>
         /// Unlike Request, which returns nothing, this returns a short, so an outcome code can be
         /// checked directly.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         /// <summary>
         /// Has no arguments and no result, like Subscribe and Unsubscribe.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         /// <summary>
         /// BlockOption crosses as a 16-bit value; an int passed from C# must be narrowed to short
         /// first.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     
@@ -122,44 +135,57 @@ namespace CPSYSDIBLib
         /// ISysDib.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         /// <summary>
         /// Returns a boxed VARIANT like the same member in every other class.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         /// <summary>
         /// newVal again crosses as a VARIANT, with the index as a plain 32-bit int.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         /// <summary>
         /// Returns a short result code, while Request at dispatch id 1 returns void.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     
@@ -181,41 +207,54 @@ namespace CPSYSDIBLib
         /// reach different component behaviour in each class.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         /// <summary>
         /// The two int arguments select one value; its boxed type is decided by the component.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         /// <summary>
         /// Returns a 16-bit outcome; compare it as short.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     
@@ -233,45 +272,58 @@ namespace CPSYSDIBLib
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         /// <summary>
         /// A single int index selects one value, returned as a boxed VARIANT.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         /// <summary>
         /// As in the other classes, the value is boxed into a VARIANT before it crosses to the
         /// component.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         /// <summary>
         /// BlockOption is marshalled In only as a short.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     
@@ -289,13 +341,17 @@ namespace CPSYSDIBLib
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         /// <summary>
         /// Indexes are plain 32-bit ints; the result needs a cast, since its type is only known at
@@ -303,28 +359,37 @@ namespace CPSYSDIBLib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         /// <summary>
         /// The returned BSTR becomes a managed string.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     
@@ -342,44 +407,57 @@ namespace CPSYSDIBLib
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Request();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Subscribe();
         [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unsubscribe();
         /// <summary>
         /// Same VARIANT marshalling of the result as the other GetHeaderValue declarations.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
         [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// A short status code, read the same way as in the other classes.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg1();
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetDibMsg2();
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest();
         [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SubscribeLatest();
         /// <summary>
         /// Takes a short option and returns a short code, both at fixed 16-bit width.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short BlockRequest2([In()] short BlockOption);
     }
     

@@ -368,6 +368,7 @@ namespace CPSYSDIBLib
         /// Adding or removing a handler is routed by the runtime to an event provider for the named
         /// source interface, which advises or unadvises a sink on the COM object.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
     }
 
@@ -442,6 +443,7 @@ namespace CPSYSDIBLib
         /// Each instance has its own connection point, so handlers attached here fire only for this
         /// object's data.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
     }
 
@@ -517,6 +519,7 @@ namespace CPSYSDIBLib
         /// Received handlers for this class run when the COM object fires dispatch id 1 on its
         /// callback interface.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
     }
 
@@ -590,6 +593,7 @@ namespace CPSYSDIBLib
         /// <summary>
         /// Same event wiring as the other coclasses, through the shared callback interface.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
     }
 
@@ -664,6 +668,7 @@ namespace CPSYSDIBLib
         /// <summary>
         /// Handlers attached here are independent of any attached to a CmeBidClass instance.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
     }
 
