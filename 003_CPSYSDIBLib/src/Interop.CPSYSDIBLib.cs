@@ -20,6 +20,7 @@ namespace CPSYSDIBLib
     /// </summary>
     [TypeLibType(0x1010)]
     [ComEventInterface(typeof(_ISysDibEvents), typeof(_ISysDibEvents_EventProvider))]
+    [Guid("9D2E4C61-3B7A-4F58-8E1D-6A0C5B2F7E93")]
     public interface _ISysDibEvents_Event
     {
         [DispId(1)]

@@ -1,0 +1,103 @@
+/*
+ * One short test a job through the project's classes under Mono, against the stand-in COM host.
+ * Prints each failure and a closing "N passed, N failed" line.
+ */
+using System;
+using System.Collections.Generic;
+
+internal static class Tests
+{
+    private static void Check(bool condition, string what)
+    {
+        if (!condition) throw new Exception(what);
+    }
+
+    private static readonly List<KeyValuePair<string, Action>> all = new List<KeyValuePair<string, Action>>
+    {
+        Test("code lookups by kind, unknown code gives no name", () =>
+        {
+            Check(new CPUTILLib.CpStockCodeClass().CodeToName("A000020") == "Beta Chemical", "stock name");
+            Check(new CPUTILLib.CpStockCodeClass().CodeToName("A999999") == "", "unknown code");
+            CPUTILLib.CpOptionCodeClass options = new CPUTILLib.CpOptionCodeClass();
+            Check(options.GetCount() == 1 && (string)options.GetData(0, 0) == "201V3350", "option listing");
+        }),
+        Test("code manager: name to code and market kind", () =>
+        {
+            CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
+            Check(codes.GetStockCodeByName("Gamma Bio") == "A000030", "code by name");
+            Check(codes.GetStockMarketKind("A000030") == CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSDAQ, "market kind");
+        }),
+        Test("order is taken and listed by the account query; trade count drops", () =>
+        {
+            CPUTILLib.CpCybos cybos = new CPUTILLib.CpCybos();
+            int before = cybos.GetLimitRemainCount(CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST);
+            Check(new CPTRADELib.CpTdUtil().TradeInit() == 0, "trade init");
+            CPTRADELib.CpTd0311 order = new CPTRADELib.CpTd0311();
+            order.SetInputValue(3, "A000010");
+            order.SetInputValue(4, 5);
+            Check(order.BlockRequest() == 0 && order.GetDibStatus() == 0, "order accepted");
+            Check((string)order.GetInputValue(3) == "A000010", "input kept");
+            CPTRADELib.CpTd5339 unfilled = new CPTRADELib.CpTd5339();
+            unfilled.BlockRequest();
+            Check((int)unfilled.GetHeaderValue(0) >= 1 && (string)unfilled.GetDataValue(0, 0) == "A000010", "order listed");
+            Check(cybos.GetLimitRemainCount(CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST) == before - 2, "trade count");
+        }),
+        Test("market data request fills header and rows; unknown code answers -1", () =>
+        {
+            CPSYSDIBLib.CpSvr7034 request = new CPSYSDIBLib.CpSvr7034();
+            request.SetInputValue(0, "A000010");
+            request.BlockRequest();
+            Check((string)request.GetHeaderValue(1) == "Alpha Electronics" && (long)request.GetDataValue(0, 1) == 20261223, "values");
+            request.SetInputValue(0, "B123");
+            Check(request.BlockRequest() == 0 && request.GetDibStatus() == -1 && request.GetDibMsg1().Contains("B123"), "unknown code");
+        }),
+        Test("subscription and asynchronous request raise Received", () =>
+        {
+            int received = 0;
+            JalsaFen.StockCur current = new JalsaFen.StockCur();
+            current.Received += () => received++;
+            current.SetInputValue(0, "A000010");
+            current.Subscribe();
+            CPTRADELib.CpTd0314 cancel = new CPTRADELib.CpTd0314();
+            cancel.Received += () => received += 10;
+            cancel.SetInputValue(3, "A000010");
+            cancel.Request();
+            Check(received == 11, "received " + received);
+        }),
+        Test("disconnect raises OnDisconnect and then requests fail", () =>
+        {
+            CPUTILLib.CpCybos cybos = new CPUTILLib.CpCybos();
+            bool told = false;
+            cybos.OnDisconnect += () => told = true;
+            cybos.PlusDisconnect();
+            JalsaFen.StockMst master = new JalsaFen.StockMst();
+            master.SetInputValue(0, "A000010");
+            Check(told && master.BlockRequest() == 1 && new CPTRADELib.CpTdUtil().TradeInit() == -1, "refused while disconnected");
+            cybos.CybosPlusConnect("user", "password", "");
+            Check(master.BlockRequest() == 0, "works after connect");
+        }),
+    };
+
+    private static KeyValuePair<string, Action> Test(string name, Action body) => new KeyValuePair<string, Action>(name, body);
+
+    private static int Main()
+    {
+        StandIn.ComHost.Start();
+        int passed = 0, failed = 0;
+        foreach (KeyValuePair<string, Action> test in all)
+        {
+            try
+            {
+                test.Value();
+                passed++;
+            }
+            catch (Exception e)
+            {
+                failed++;
+                Console.WriteLine("FAILED " + test.Key + ": " + e.Message);
+            }
+        }
+        Console.WriteLine(passed + " passed, " + failed + " failed");
+        return failed == 0 ? 0 : 1;
+    }
+}
