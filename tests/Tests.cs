@@ -26,6 +26,7 @@ internal static class Tests
             CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
             Check(codes.GetStockCodeByName("Gamma Bio") == "A000030", "code by name");
             Check(codes.GetStockMarketKind("A000030") == CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSDAQ, "market kind");
+            new CPUTILLib.CpCalcOptGreeks().Calculate();
         }),
         Test("order is taken and listed by the account query; trade count drops", () =>
         {
@@ -75,6 +76,14 @@ internal static class Tests
             Check(told && master.BlockRequest() == 1 && new CPTRADELib.CpTdUtil().TradeInit() == -1, "refused while disconnected");
             cybos.CybosPlusConnect("user", "password", "");
             Check(master.BlockRequest() == 0, "works after connect");
+        }),
+        Test("requests past the non-trade limit are refused with 4", () =>
+        {
+            CPSYSDIBLib.CpSvr7037 request = new CPSYSDIBLib.CpSvr7037();
+            short result = 0;
+            for (int i = 0; i < 100 && result == 0; i++) result = request.BlockRequest();
+            Check(result == 4 && request.GetDibStatus() == -1, "refused");
+            Check(new CPUTILLib.CpCybos().GetLimitRemainCount(CPUTILLib.LIMIT_TYPE.LT_NONTRADE_REQUEST) == 0, "count used up");
         }),
     };
 
