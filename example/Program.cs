@@ -17,6 +17,7 @@ internal static class Program
         Console.WriteLine("option 201V3350: " + new CPUTILLib.CpOptionCodeClass().CodeToName("201V3350"));
         Console.WriteLine("ELW J500001: " + new CPUTILLib.CpElwCodeClass().CodeToName("J500001"));
         Console.WriteLine("US US0001: " + new CPUTILLib.CpUsCodeClass().GetNameByUsCode("US0001"));
+        foreach (object bond in new CPUTILLib.CPBondCodes()) Console.WriteLine("bond: " + bond);
         CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
         Console.WriteLine("Beta Chemical is " + codes.GetStockCodeByName("Beta Chemical") + ", market " + codes.GetStockMarketKind("A000030"));
 
@@ -24,6 +25,7 @@ internal static class Program
         CPUTILLib.CpCybos cybos = new CPUTILLib.CpCybos();
         Console.WriteLine("non-trade requests left: " + cybos.GetLimitRemainCount(CPUTILLib.LIMIT_TYPE.LT_NONTRADE_REQUEST));
         new CPUTILLib.CpCalcOptGreeks().Calculate();
+        Console.WriteLine("user check (sign-in stand-in confirms no one): " + new CPUTILLib.CpUserInfoClass().VerifyUserInfo("0000000000000", "Nobody"));
 
         // An order and an account query
         Console.WriteLine("trade init: " + new CPTRADELib.CpTdUtil().TradeInit());

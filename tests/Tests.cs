@@ -20,13 +20,17 @@ internal static class Tests
             Check(new CPUTILLib.CpStockCodeClass().CodeToName("A999999") == "", "unknown code");
             CPUTILLib.CpOptionCodeClass options = new CPUTILLib.CpOptionCodeClass();
             Check(options.GetCount() == 1 && (string)options.GetData(0, 0) == "201V3350", "option listing");
+            List<object> bonds = new List<object>();
+            foreach (object bond in new CPUTILLib.CPBondCodes()) bonds.Add(bond);
+            Check(bonds.Count == 1 && (string)bonds[0] == "KR0001", "bond codes through the enumerator");
         }),
-        Test("code manager: name to code and market kind", () =>
+        Test("code manager: name to code and market kind; greeks and user check calls", () =>
         {
             CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
             Check(codes.GetStockCodeByName("Gamma Bio") == "A000030", "code by name");
             Check(codes.GetStockMarketKind("A000030") == CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSDAQ, "market kind");
             new CPUTILLib.CpCalcOptGreeks().Calculate();
+            Check(new CPUTILLib.CpUserInfoClass().VerifyUserInfo("0000000000000", "Nobody") == 0, "user check dispatched");
         }),
         Test("order is taken and listed by the account query; trade count drops", () =>
         {

@@ -23,10 +23,11 @@ namespace StandIn
             Type[] ifaces = comClass.GetInterfaces();
             if (ifaces.Contains(typeof(CPUTILLib.ICpCybos))) return new Cybos();
             if (ifaces.Contains(typeof(CPUTILLib.ICpCalcOptGreeks))) return new Greeks();
+            if (ifaces.Contains(typeof(CPUTILLib.ICpUserInfo))) return new UserInfo();
             if (ifaces.Contains(typeof(CPTRADELib.ICpTdUtil))) return new TradeUtil();
             if (ifaces.Contains(typeof(CPTRADELib.ICpTdDib))) return new Dib(CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST);
             if (ifaces.Contains(typeof(CPSYSDIBLib.ISysDib)) || ifaces.Contains(typeof(JalsaFen.IDib))) return new Dib(CPUTILLib.LIMIT_TYPE.LT_NONTRADE_REQUEST);
-            if (ifaces.Any(i => i.Namespace == "CPUTILLib" && i.Name.EndsWith("Code") || i == typeof(CPUTILLib.ICpCodeMgr))) return new Codes(comClass.Name);
+            if (ifaces.Any(i => i.Namespace == "CPUTILLib" && i.Name.EndsWith("Code") || i == typeof(CPUTILLib.ICpCodeMgr) || i == typeof(CPUTILLib.ICpBondCodes))) return new Codes(comClass.Name);
             return null;
         }
 

@@ -75,6 +75,12 @@ namespace StandIn
         }
     }
 
+    /// <summary>Plain stand-in for the user check, a sign-in service: it holds no users and confirms no one.</summary>
+    public sealed class UserInfo : Server
+    {
+        public int VerifyUserInfo(string socialNo, string userName) => 0;
+    }
+
     public sealed class TradeUtil : Server
     {
         public short TradeInit(int reserved) => (short)(Terminal.Connected ? 0 : -1);
@@ -96,6 +102,7 @@ namespace StandIn
         public string NameToCode(string name) => codes.FirstOrDefault(c => c[2] == name)?[1] ?? "";
         public string GetStockCodeByName(string name) => NameToCode(name);
         public int GetCount() => codes.Count;
+        public System.Collections.IEnumerator GetEnumerator() => codes.Select(c => c[1]).GetEnumerator();
         public object GetData(int type, int index) => index < codes.Count && type + 1 < codes[index].Length ? codes[index][type + 1] : null;
         public int GetStockMarketKind(string code) => int.Parse(Terminal.Find(code)?[3] ?? "0");
         public int GetStockStdPrice(string code) => int.Parse(Terminal.Find(code)?[4] ?? "0");
