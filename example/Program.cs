@@ -19,7 +19,8 @@ internal static class Program
         Console.WriteLine("US US0001: " + new CPUTILLib.CpUsCodeClass().GetNameByUsCode("US0001"));
         foreach (object bond in new CPUTILLib.CPBondCodes()) Console.WriteLine("bond: " + bond);
         CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
-        Console.WriteLine("Beta Chemical is " + codes.GetStockCodeByName("Beta Chemical") + ", market " + codes.GetStockMarketKind("A000030"));
+        Console.WriteLine("KOSPI stocks: " + string.Join(" ", (string[])codes.GetStockListByMarket(CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSPI)));
+        Console.WriteLine("Beta Chemical is " + codes.GetStockCodeByName("Beta Chemical") + ", A000030 market " + codes.GetStockMarketKind("A000030"));
 
         // Connection, limits, option greeks
         CPUTILLib.CpCybos cybos = new CPUTILLib.CpCybos();

@@ -24,11 +24,12 @@ internal static class Tests
             foreach (object bond in new CPUTILLib.CPBondCodes()) bonds.Add(bond);
             Check(bonds.Count == 1 && (string)bonds[0] == "KR0001", "bond codes through the enumerator");
         }),
-        Test("code manager: name to code and market kind; greeks and user check calls", () =>
+        Test("code manager: name to code, market kind and listing; greeks and user check calls", () =>
         {
             CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
             Check(codes.GetStockCodeByName("Gamma Bio") == "A000030", "code by name");
             Check(codes.GetStockMarketKind("A000030") == CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSDAQ, "market kind");
+            Check(string.Join(",", (string[])codes.GetStockListByMarket(CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSPI)) == "A000010,A000020", "listing by market");
             new CPUTILLib.CpCalcOptGreeks().Calculate();
             Check(new CPUTILLib.CpUserInfoClass().VerifyUserInfo("0000000000000", "Nobody") == 0, "user check dispatched");
         }),

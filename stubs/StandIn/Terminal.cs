@@ -104,6 +104,7 @@ namespace StandIn
         public int GetCount() => codes.Count;
         public System.Collections.IEnumerator GetEnumerator() => codes.Select(c => c[1]).GetEnumerator();
         public object GetData(int type, int index) => index < codes.Count && type + 1 < codes[index].Length ? codes[index][type + 1] : null;
+        public object GetStockListByMarket(int market) => Terminal.Codes.Where(c => c[0] == "stock" && c[3] == market.ToString()).Select(c => c[1]).ToArray();
         public int GetStockMarketKind(string code) => int.Parse(Terminal.Find(code)?[3] ?? "0");
         public int GetStockStdPrice(string code) => int.Parse(Terminal.Find(code)?[4] ?? "0");
     }
