@@ -47,6 +47,7 @@ internal static class Program
         master.SetInputValue(0, "A000010");
         master.BlockRequest();
         Console.WriteLine("master: " + master.GetHeaderValue(1) + " at " + master.GetHeaderValue(3));
+        Console.WriteLine("fields: " + string.Join(", ", System.Linq.Enumerable.Cast<object>(new JalsaFen.CpFields())));
         CPSYSDIBLib.StockUniMst current = new CPSYSDIBLib.StockUniMst();
         current.Received += () => Console.WriteLine("received: " + current.GetHeaderValue(1) + ", last close " + current.GetDataValue(4, 2));
         current.SetInputValue(0, "A000010");

@@ -48,7 +48,7 @@ internal static class Tests
             Check((int)unfilled.GetHeaderValue(0) >= 1 && (string)unfilled.GetDataValue(0, 0) == "A000010", "order listed");
             Check(cybos.GetLimitRemainCount(CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST) == before - 2, "trade count");
         }),
-        Test("market data request fills header and rows; unknown code answers -1", () =>
+        Test("market data request fills header and rows; unknown code answers -1; field collections walk", () =>
         {
             CPSYSDIBLib.CpSvr7034 request = new CPSYSDIBLib.CpSvr7034();
             request.SetInputValue(0, "A000010");
@@ -56,6 +56,10 @@ internal static class Tests
             Check((string)request.GetHeaderValue(1) == "Alpha Electronics" && (long)request.GetDataValue(0, 1) == 20261223, "values");
             request.SetInputValue(0, "B123");
             Check(request.BlockRequest() == 0 && request.GetDibStatus() == -1 && request.GetDibMsg1().Contains("B123"), "unknown code");
+            List<object> fields = new List<object>();
+            foreach (object field in new CPSYSDIBLib.CpFields()) fields.Add(field);
+            foreach (object field in new JalsaFen.CpFields()) fields.Add(field);
+            Check(fields.Count == 20 && (string)fields[1] == "name" && (string)fields[19] == "volume", "field names of both same-named field classes");
         }),
         Test("subscription and asynchronous request raise Received", () =>
         {

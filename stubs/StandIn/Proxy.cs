@@ -32,7 +32,7 @@ namespace StandIn
 
         private static Type Build(Type comClass)
         {
-            TypeBuilder tb = module.DefineType("StandIn.Proxies." + comClass.Name, TypeAttributes.Public | TypeAttributes.Sealed);
+            TypeBuilder tb = module.DefineType("StandIn.Proxies." + comClass.FullName, TypeAttributes.Public | TypeAttributes.Sealed);
             tb.SetCustomAttribute(new CustomAttributeBuilder(typeof(ComVisibleAttribute).GetConstructor(new[] { typeof(bool) }), new object[] { true }));
             tb.SetCustomAttribute(new CustomAttributeBuilder(typeof(ClassInterfaceAttribute).GetConstructor(new[] { typeof(ClassInterfaceType) }), new object[] { ClassInterfaceType.None }));
             FieldBuilder server = tb.DefineField("server", typeof(Server), FieldAttributes.Private);

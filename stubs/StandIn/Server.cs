@@ -27,6 +27,7 @@ namespace StandIn
             if (ifaces.Contains(typeof(CPTRADELib.ICpTdUtil))) return new TradeUtil();
             if (ifaces.Contains(typeof(CPTRADELib.ICpTdDib))) return new Dib(CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST);
             if (ifaces.Contains(typeof(CPSYSDIBLib.ISysDib)) || ifaces.Contains(typeof(JalsaFen.IDib))) return new Dib(CPUTILLib.LIMIT_TYPE.LT_NONTRADE_REQUEST);
+            if (ifaces.Contains(typeof(CPSYSDIBLib.ICpFields)) || ifaces.Contains(typeof(JalsaFen.ICpFields)) || ifaces.Contains(typeof(CPTRADELib.ICpTdFields))) return new Fields();
             if (ifaces.Any(i => i.Namespace == "CPUTILLib" && i.Name.EndsWith("Code") || i == typeof(CPUTILLib.ICpCodeMgr) || i == typeof(CPUTILLib.ICpBondCodes))) return new Codes(comClass.Name);
             return null;
         }

@@ -16,6 +16,8 @@ namespace StandIn
         public static List<string[]> Codes = new List<string[]>();
         /// <summary>Daily rows by code: date, open, high, low, close, volume.</summary>
         public static Dictionary<string, List<object[]>> Days = new Dictionary<string, List<object[]>>();
+        /// <summary>The names of the fields that request objects answer with, from the fields lines.</summary>
+        public static List<string> Fields = new List<string>();
         public static List<object[]> Orders = new List<object[]>();
         public static bool Connected = true;
         public static int[] Remaining = { 20, 60, 400 };
@@ -24,12 +26,17 @@ namespace StandIn
         {
             Codes.Clear();
             Days.Clear();
+            Fields.Clear();
             foreach (string[] f in File.ReadAllLines(path).Where(l => l.Length > 0 && l[0] != '#').Select(l => l.Split('\t')))
             {
                 if (f[0] == "day")
                 {
                     if (!Days.ContainsKey(f[1])) Days[f[1]] = new List<object[]>();
                     Days[f[1]].Add(f.Skip(2).Select(v => (object)long.Parse(v)).ToArray());
+                }
+                else if (f[0] == "fields")
+                {
+                    Fields.AddRange(f.Skip(1));
                 }
                 else
                 {
@@ -84,6 +91,12 @@ namespace StandIn
     public sealed class TradeUtil : Server
     {
         public short TradeInit(int reserved) => (short)(Terminal.Connected ? 0 : -1);
+    }
+
+    /// <summary>A field collection: walks the names of the fields that request objects answer with.</summary>
+    public sealed class Fields : Server
+    {
+        public System.Collections.IEnumerator GetEnumerator() => Terminal.Fields.GetEnumerator();
     }
 
     public sealed class Codes : Server
