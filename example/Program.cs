@@ -21,6 +21,7 @@ internal static class Program
         CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
         Console.WriteLine("KOSPI stocks: " + string.Join(" ", (string[])codes.GetStockListByMarket(CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSPI)));
         Console.WriteLine("Beta Chemical is " + codes.GetStockCodeByName("Beta Chemical") + ", A000030 market " + codes.GetStockMarketKind("A000030"));
+        Console.WriteLine("A000010 section " + codes.GetStockSectionKind("A000010") + ", industries " + string.Join(" ", (string[])codes.GetIndustryList()));
 
         // Connection, limits, option greeks
         CPUTILLib.CpCybos cybos = new CPUTILLib.CpCybos();

@@ -24,12 +24,16 @@ internal static class Tests
             foreach (object bond in new CPUTILLib.CPBondCodes()) bonds.Add(bond);
             Check(bonds.Count == 1 && (string)bonds[0] == "KR0001", "bond codes through the enumerator");
         }),
-        Test("code manager: name to code, market kind and listing; greeks and user check calls", () =>
+        Test("code manager: name to code, market kind, listings, attributes, unknown code empty; greeks and user check calls", () =>
         {
             CPUTILLib.CpCodeMgr codes = new CPUTILLib.CpCodeMgr();
             Check(codes.GetStockCodeByName("Gamma Bio") == "A000030", "code by name");
             Check(codes.GetStockMarketKind("A000030") == CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSDAQ, "market kind");
             Check(string.Join(",", (string[])codes.GetStockListByMarket(CPUTILLib.CPE_MARKET_KIND.CPC_MARKET_KOSPI)) == "A000010,A000020", "listing by market");
+            Check(codes.GetStockSectionKind("A000010") == CPUTILLib.CPE_KSE_SECTION_KIND.CPC_KSE_SECTION_KIND_ST && codes.GetStockYdClosePrice("A000010") == 71200, "attributes by code");
+            Check(string.Join(",", (string[])codes.GetGroupCodeList(1)) == "A000010,A000020", "group list");
+            Check(codes.GetStockEngName("A999999") == "" && codes.GetStockMaxPrice("A999999") == 0 && ((string[])codes.GetIndustryList()).Length == 2
+                && ((string[])new CPUTILLib.CpElwCodeClass().GetStockElwLpCodeList("A999999")).Length == 0, "unknown code answers empty");
             new CPUTILLib.CpCalcOptGreeks().Calculate();
             Check(new CPUTILLib.CpUserInfoClass().VerifyUserInfo("0000000000000", "Nobody") == 0, "user check dispatched");
         }),

@@ -42,7 +42,7 @@ namespace StandIn
             MethodInfo m = GetType().GetMethods().FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
             if (m == null)
             {
-                throw new NotImplementedException("The stand-in server has no " + iface.Name + "." + name);
+                return result == typeof(void) ? null : Convert(Unserved(iface, name, args, result), result);
             }
             ParameterInfo[] ps = m.GetParameters();
             for (int i = 0; i < args.Length; i++)
@@ -61,12 +61,16 @@ namespace StandIn
             return result == typeof(void) ? null : Convert(value, result);
         }
 
+        /// <summary>Answers a member that the server has no method for; by default there is no answer.</summary>
+        protected virtual object Unserved(Type iface, string name, object[] args, Type result) =>
+            throw new NotImplementedException("The stand-in server has no " + iface.Name + "." + name);
+
         private static object Convert(object value, Type type)
         {
             if (value == null) return type.IsValueType ? Activator.CreateInstance(type) : null;
             if (type.IsInstanceOfType(value)) return value;
             if (type.IsEnum) return Enum.ToObject(type, System.Convert.ChangeType(value, Enum.GetUnderlyingType(type)));
-            return System.Convert.ChangeType(value, type);
+            return System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private void Subscribe(Type iface, string accessor, object handler)

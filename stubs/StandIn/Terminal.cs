@@ -18,13 +18,18 @@ namespace StandIn
         public static Dictionary<string, List<object[]>> Days = new Dictionary<string, List<object[]>>();
         /// <summary>The names of the fields that request objects answer with, from the fields lines.</summary>
         public static List<string> Fields = new List<string>();
+        /// <summary>Code-manager answers by member name and argument, from the answer lines.</summary>
+        public static Dictionary<string, string[]> Answers = new Dictionary<string, string[]>();
+        public static string DataFile;
         public static List<object[]> Orders = new List<object[]>();
         public static bool Connected = true;
         public static int[] Remaining = { 20, 60, 400 };
 
         public static void Load(string path)
         {
+            DataFile = path;
             Codes.Clear();
+            Answers.Clear();
             Days.Clear();
             Fields.Clear();
             foreach (string[] f in File.ReadAllLines(path).Where(l => l.Length > 0 && l[0] != '#').Select(l => l.Split('\t')))
@@ -33,6 +38,10 @@ namespace StandIn
                 {
                     if (!Days.ContainsKey(f[1])) Days[f[1]] = new List<object[]>();
                     Days[f[1]].Add(f.Skip(2).Select(v => (object)long.Parse(v)).ToArray());
+                }
+                else if (f[0] == "answer")
+                {
+                    Answers[f[1] + "\t" + f[2]] = f.Skip(3).ToArray();
                 }
                 else if (f[0] == "fields")
                 {
@@ -120,6 +129,28 @@ namespace StandIn
         public object GetStockListByMarket(int market) => Terminal.Codes.Where(c => c[0] == "stock" && c[3] == market.ToString()).Select(c => c[1]).ToArray();
         public int GetStockMarketKind(string code) => int.Parse(Terminal.Find(code)?[3] ?? "0");
         public int GetStockStdPrice(string code) => int.Parse(Terminal.Find(code)?[4] ?? "0");
+        public int CodeToIndex(string code) => codes.FindIndex(c => c[1] == code);
+        public long GetStockYdOpenPrice(string code) => Yesterday(code, 1);
+        public long GetStockYdHighPrice(string code) => Yesterday(code, 2);
+        public long GetStockYdLowPrice(string code) => Yesterday(code, 3);
+        public long GetStockYdClosePrice(string code) => Yesterday(code, 4);
+        public void ReLoadPortData() => Terminal.Load(Terminal.DataFile);
+
+        private static long Yesterday(string code, int column) =>
+            Terminal.Days.TryGetValue(code, out List<object[]> days) ? (long)days[days.Count - 1][column] : 0;
+
+        /// <summary>
+        /// Any other member answers from the answer line for its name and arguments (joined with
+        /// commas, enums as numbers): a list takes all its values, anything else the first. Without
+        /// such a line the answer is empty: 0, "" or an empty list.
+        /// </summary>
+        protected override object Unserved(Type iface, string name, object[] args, Type result)
+        {
+            string key = name + "\t" + string.Join(",", args.Select(a => a is Enum ? System.Convert.ToInt64(a) : a));
+            string[] values = Terminal.Answers.TryGetValue(key, out string[] found) ? found : new string[0];
+            if (result == typeof(object)) return values;
+            return values.Length > 0 ? values[0] : result == typeof(string) ? "" : null;
+        }
     }
 
     /// <summary>Any request object: trade requests, market data and subscriptions.</summary>
