@@ -53,6 +53,10 @@ internal static class Program
         current.Received += () => Console.WriteLine("received: " + current.GetHeaderValue(1) + ", last close " + current.GetDataValue(4, 2));
         current.SetInputValue(0, "A000010");
         current.Subscribe();
+        Console.Write("an order for A000010 updates it, ");
+        order.BlockRequest();
+        current.Unsubscribe();
+        Console.WriteLine("unsubscribed; another order: " + order.BlockRequest());
 
         // A harmless mistake: an unknown code
         master.SetInputValue(0, "A999999");

@@ -65,18 +65,28 @@ internal static class Tests
             foreach (object field in new JalsaFen.CpFields()) fields.Add(field);
             Check(fields.Count == 20 && (string)fields[1] == "name" && (string)fields[19] == "volume", "field names of both same-named field classes");
         }),
-        Test("subscription and asynchronous request raise Received", () =>
+        Test("subscription is updated by each order for its code until unsubscribed; handlers come and go; asynchronous request raises Received", () =>
         {
             int received = 0;
             JalsaFen.StockCur current = new JalsaFen.StockCur();
-            current.Received += () => received++;
+            JalsaFen._IDibEvents_ReceivedEventHandler first = () => received++;
+            current.Received += first;
             current.SetInputValue(0, "A000010");
             current.Subscribe();
             CPTRADELib.CpTd0314 cancel = new CPTRADELib.CpTd0314();
             cancel.Received += () => received += 10;
             cancel.SetInputValue(3, "A000010");
             cancel.Request();
-            Check(received == 11, "received " + received);
+            Check(received == 12, "on subscribe, on the order and for the request: " + received);
+            current.Received -= first;
+            current.Received += () => received += (string)current.GetHeaderValue(1) == "Alpha Electronics" ? 100 : 1000;
+            CPTRADELib.CpTd0311 order = new CPTRADELib.CpTd0311();
+            order.SetInputValue(3, "A000010");
+            order.BlockRequest();
+            Check(received == 112, "only the handler added after the removal, with refreshed values: " + received);
+            current.Unsubscribe();
+            order.BlockRequest();
+            Check(received == 112, "nothing after unsubscribe: " + received);
         }),
         Test("disconnect raises OnDisconnect and then requests fail", () =>
         {

@@ -83,7 +83,15 @@ namespace StandIn
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
             }
             EventInfo e = iface.GetEvent(accessor.Substring(accessor.IndexOf('_') + 1));
-            (accessor.StartsWith("add_") ? e.GetAddMethod() : e.GetRemoveMethod()).Invoke(provider, new[] { handler });
+            try
+            {
+                (accessor.StartsWith("add_") ? e.GetAddMethod() : e.GetRemoveMethod()).Invoke(provider, new[] { handler });
+            }
+            catch (TargetInvocationException x) when (x.InnerException is ArgumentException && x.InnerException.TargetSite?.Name == "ReleaseComObject")
+            {
+                // The provider releases its connection point once the last sink is unadvised. Here
+                // that point is a managed object, which the release refuses; the sink is gone already.
+            }
         }
 
         /// <summary>Calls the named member on every sink advised on this object.</summary>

@@ -21,6 +21,8 @@ namespace StandIn
         /// <summary>Code-manager answers by member name and argument, from the answer lines.</summary>
         public static Dictionary<string, string[]> Answers = new Dictionary<string, string[]>();
         public static string DataFile;
+        /// <summary>The request objects subscribed to real-time updates, with their code.</summary>
+        public static Dictionary<Dib, string> Subscribed = new Dictionary<Dib, string>();
         public static List<object[]> Orders = new List<object[]>();
         public static bool Connected = true;
         public static int[] Remaining = { 20, 60, 400 };
@@ -162,6 +164,7 @@ namespace StandIn
         private List<object[]> rows = new List<object[]>();
         private short status;
         private string message = "";
+        private string code;
 
         public Dib(CPUTILLib.LIMIT_TYPE kind)
         {
@@ -187,13 +190,14 @@ namespace StandIn
         public void Subscribe() => Subscribe(CPUTILLib.LIMIT_TYPE.LT_SUBSCRIBE);
         public void SubscribeLatest() => Subscribe(CPUTILLib.LIMIT_TYPE.LT_SUBSCRIBE);
 
-        public void Unsubscribe()
-        {
-        }
+        public void Unsubscribe() => Terminal.Subscribed.Remove(this);
 
+        /// <summary>Keeps the object subscribed to its code; an order for that code updates it.</summary>
         private void Subscribe(CPUTILLib.LIMIT_TYPE limit)
         {
-            if (Run(limit) == 0) Raise("Received");
+            if (Run(limit) != 0) return;
+            Terminal.Subscribed[this] = code;
+            Raise("Received");
         }
 
         /// <summary>
@@ -214,7 +218,7 @@ namespace StandIn
                 Answer(-1, "request limit reached");
                 return 4;
             }
-            string code = inputs.Values.OfType<string>().FirstOrDefault(v => v.Length > 1 && char.IsLetter(v[0]) && v.Skip(1).All(char.IsDigit));
+            code = inputs.Values.OfType<string>().FirstOrDefault(v => v.Length > 1 && char.IsLetter(v[0]) && v.Skip(1).All(char.IsDigit));
             string[] found = code == null ? null : Terminal.Find(code);
             if (code != null && found == null)
             {
@@ -227,6 +231,12 @@ namespace StandIn
                 header = inputs.Values.Concat(new object[] { Terminal.Orders.Count + 1 }).ToArray();
                 Terminal.Orders.Add(header);
                 rows = new List<object[]>();
+                foreach (Dib subscriber in Terminal.Subscribed.Where(s => s.Value == code).Select(s => s.Key).ToList())
+                {
+                    subscriber.Answer(0, "done");
+                    subscriber.Fill(found);
+                    subscriber.Raise("Received");
+                }
             }
             else if (kind == CPUTILLib.LIMIT_TYPE.LT_TRADE_REQUEST)
             {
@@ -235,11 +245,17 @@ namespace StandIn
             }
             else
             {
-                header = found == null ? new object[] { Terminal.Codes.Count } : found.Skip(1).ToArray<object>();
-                rows = found == null ? Terminal.Codes.Select(c => c.Skip(1).ToArray<object>()).ToList()
-                    : Terminal.Days.TryGetValue(code, out List<object[]> days) ? days : new List<object[]>();
+                Fill(found);
             }
             return 0;
+        }
+
+        /// <summary>Answers a market-data request: the code's line and daily rows, or all codes.</summary>
+        private void Fill(string[] found)
+        {
+            header = found == null ? new object[] { Terminal.Codes.Count } : found.Skip(1).ToArray<object>();
+            rows = found == null ? Terminal.Codes.Select(c => c.Skip(1).ToArray<object>()).ToList()
+                : Terminal.Days.TryGetValue(code, out List<object[]> days) ? days : new List<object[]>();
         }
 
         private void Answer(short status, string message)
