@@ -825,8 +825,8 @@ namespace CPSYSDIBLib
         }
 
         /// <summary>
-        /// Runs the cleanup at once, then suppresses finalization so it does not run a second time
-        /// when the object is collected.
+        /// Calls Finalize through reflection, as C# does not allow the call directly; the class
+        /// declares no finalizer, so only Object.Finalize runs. Then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
