@@ -21,7 +21,7 @@ namespace CPUTILLib
     /// </summary>
     [ComImport]
     [Guid("6893A6D3-03FD-46EB-BB0E-28A22D3AEC9B")]
-    [TypeLibType((short)0x10c0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICpCodeMgr
     {
         /// <summary>

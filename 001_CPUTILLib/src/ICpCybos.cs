@@ -12,7 +12,7 @@ namespace CPUTILLib
     /// even though their DispIds start at 4.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("3722B490-A340-45C5-BDA5-3C736DDEB423")]
     public interface ICpCybos
     {

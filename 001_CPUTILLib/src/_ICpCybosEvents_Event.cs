@@ -9,7 +9,7 @@ namespace CPUTILLib
     [ComVisible(false)]
     [Guid("56915179-48C1-4D12-A0E9-1B88DDE19A4A")]
     [ComEventInterface(typeof(_ICpCybosEvents), typeof(_ICpCybosEvents_EventProvider))]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _ICpCybosEvents_Event
     {
         event _ICpCybosEvents_OnDisconnectEventHandler OnDisconnect;

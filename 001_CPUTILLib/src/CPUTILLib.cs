@@ -22,7 +22,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A162F0D1-894A-48D1-BDF4-E8589EA7607B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICpElwCode {
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FDDF6F98-B0AE-4B86-8C62-CC4469075F65")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICpFutureCode {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -126,7 +126,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("312ADE72-2C5C-4084-ADCE-9BBBAFEFAD56")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICpOptionCode {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -150,7 +150,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B41FB07E-3901-4FF8-9D66-1C06D50EC5FC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICpSoptionCode {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -176,7 +176,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("081AAEAA-DFAF-4B7F-A53A-0D1E4AC58584")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICpStockCode {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -228,7 +228,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E1698433-8C49-4075-BDF8-0C0A23C61A2A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICpUsCode {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -248,7 +248,7 @@ namespace CPUTILLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("363AF9F5-0612-4E75-A563-211851B45A16")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICpUserInfo {
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -301,14 +301,13 @@ namespace CPUTILLib {
     }
     
     /// <summary>
-    /// The component calls into this interface. InterfaceType 2 is
-    /// ComInterfaceType.InterfaceIsIDispatch, so OnDisconnect is reached by its dispatch ID 1
-    /// rather than by a vtable slot.
+    /// The component calls into this interface. It is an IDispatch interface, so OnDisconnect is
+    /// reached by its dispatch ID 1 rather than by a vtable slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("17F70631-56E5-40FC-B94F-44ADD3A850B1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ICpCybosEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
