@@ -12,7 +12,7 @@ namespace CPTRADELib {
     /// Creating this class fails with a COMException when no COM class is registered under this
     /// Guid.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A7984EA5-C50B-4DF3-A92C-7E6CC7AFB20A")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

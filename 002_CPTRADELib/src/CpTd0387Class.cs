@@ -12,7 +12,7 @@ namespace CPTRADELib {
     /// The Guid must match the registered COM class; if no class is registered under it,
     /// construction throws a COMException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("EB4C7EC4-5D99-454B-930C-12081EA02658")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

@@ -11,7 +11,7 @@ namespace CPTRADELib {
     /// Instantiating this class starts the COM object for this Guid; if the class is not
     /// registered, it throws a COMException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("C9410BA8-F7DB-4433-BEBA-670FC9D71C74")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

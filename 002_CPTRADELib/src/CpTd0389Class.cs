@@ -11,7 +11,7 @@ namespace CPTRADELib {
     /// <summary>
     /// If the COM class for this Guid is missing from the registry, new throws a COMException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("C24DC073-D02C-409A-8358-C8BEB483BE41")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

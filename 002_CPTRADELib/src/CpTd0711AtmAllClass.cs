@@ -10,7 +10,7 @@ namespace CPTRADELib {
     /// <summary>
     /// Without a COM registration for this Guid, creating the class throws a COMException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("DED73E82-8BC5-44CF-8B68-6D4D0A629D4F")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

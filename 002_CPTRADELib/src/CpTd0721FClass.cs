@@ -11,7 +11,7 @@ namespace CPTRADELib {
     /// <summary>
     /// Construction throws a COMException when this Guid has no registered COM class.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("CE7160AC-297A-4274-9AEB-26F9D1312DF8")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

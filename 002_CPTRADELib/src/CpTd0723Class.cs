@@ -11,7 +11,7 @@ namespace CPTRADELib {
     /// <summary>
     /// A COMException is thrown at construction if no COM class is registered for this Guid.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("F4294E75-719A-4728-A240-161773E1C964")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

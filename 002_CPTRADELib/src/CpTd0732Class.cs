@@ -11,7 +11,7 @@ namespace CPTRADELib {
     /// <summary>
     /// Creating this class throws a COMException if its Guid is not registered as a COM class.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("FCC8B385-6ABB-44E5-AD6C-78448F901895")]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CPTRADELib._ITdDibEvents))]

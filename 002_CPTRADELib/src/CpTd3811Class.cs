@@ -12,7 +12,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [Guid("EF56DD80-F726-4C1A-A5A8-12D30A2543EF"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [Guid("EF56DD80-F726-4C1A-A5A8-12D30A2543EF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public partial class CpTd3811Class : ICpTdDib, CpTd3811, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -1,6 +1,6 @@
 /*
- * Binds the CpTd5339 component so it can be created and called from managed code; TypeLibType flag
- * 2 marks the class as creatable. Every method is an extern stub that forwards to the component
+ * Binds the CpTd5339 component so it can be created and called from managed code; the FCanCreate
+ * type-library flag marks the class as creatable. Every method is an extern stub that forwards to the component
  * instance, which holds the request inputs and results. So set inputs first, run a request, then
  * read the header, data, status and messages back from that same instance.
  */
@@ -12,7 +12,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [Guid("D82177A9-9AD3-4B30-9134-9C28BE43656D"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
+    [Guid("D82177A9-9AD3-4B30-9134-9C28BE43656D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public partial class CpTd5339Class : ICpTdDib, CpTd5339, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -12,7 +12,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("2370A08A-7AE8-4ADE-89A3-09477A941C1D"), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2370A08A-7AE8-4ADE-89A3-09477A941C1D"), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public partial class CpTd5371Class : ICpTdDib, CpTd5371, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -13,12 +13,12 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 2 is the FCanCreate flag, and ClassInterface 0 is ClassInterfaceType.None, so no
-    /// extra class interface is generated. The ComSourceInterfaces string names the event interface
+    /// FCanCreate marks the class as creatable, and ClassInterfaceType.None means no extra class
+    /// interface is generated. The ComSourceInterfaces string names the event interface
     /// and ends in a double null, which closes the list; the runtime uses it to connect handlers
     /// added through _ITdDibEvents_Event to the object's connection point.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("F717B1BE-567C-4F55-A140-6E02FA7B8BD9"), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F717B1BE-567C-4F55-A140-6E02FA7B8BD9"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd6740Class : ICpTdDib, CpTd6740, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -95,7 +95,7 @@ namespace CPTRADELib
     /// CpTd6743RClass() creates a different COM object even though the calling code looks
     /// identical.
     /// </summary>
-    [TypeLibType((short) 2), Guid("F1BEF87C-30DC-424E-B5FC-01F1B5E10FED"), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F1BEF87C-30DC-424E-B5FC-01F1B5E10FED"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public class CpTd6743RClass : ICpTdDib, CpTd6743R, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -140,7 +140,7 @@ namespace CPTRADELib
     /// A distinct CLSID behind the same ICpTdDib surface. An instance can be stored in an ICpTdDib
     /// variable and handled by the same code as the other seven classes.
     /// </summary>
-    [Guid("6B725C6E-D885-480B-B08C-D6AAF4BB76AC"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("6B725C6E-D885-480B-B08C-D6AAF4BB76AC"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpTd6750LClass : ICpTdDib, CpTd6750L, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -184,7 +184,7 @@ namespace CPTRADELib
     /// Wraps the COM object registered under this Guid. If that class is not registered on the
     /// machine, construction throws a COMException before any member can be called.
     /// </summary>
-    [Guid("138A98B2-BA82-4CB9-BFD1-5FD4AE078DDF"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [Guid("138A98B2-BA82-4CB9-BFD1-5FD4AE078DDF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
     public class CpTd6751Class : ICpTdDib, CpTd6751, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -228,7 +228,7 @@ namespace CPTRADELib
     /// <summary>
     /// Its member order and dispatch ids match the other seven classes; only the Guid differs.
     /// </summary>
-    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType((short) 2), ComImport, Guid("1C5CD253-54F6-4175-AD38-0F9BFE7B7B5A"), ClassInterface((short) 0)]
+    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("1C5CD253-54F6-4175-AD38-0F9BFE7B7B5A"), ClassInterface(ClassInterfaceType.None)]
     public class CpTd6753Class : ICpTdDib, CpTd6753, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -271,7 +271,7 @@ namespace CPTRADELib
     /// The same event source is declared as for the other classes, so handlers attach through
     /// _ITdDibEvents_Event in the same way.
     /// </summary>
-    [Guid("233AA076-0DF8-47DA-BAED-A035138540F8"), TypeLibType((short) 2), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [Guid("233AA076-0DF8-47DA-BAED-A035138540F8"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class CpTd6754Class : ICpTdDib, CpTd6754, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -315,7 +315,7 @@ namespace CPTRADELib
     /// The runtime creates the object from this Guid; the ICpTdDib members behave as in the classes
     /// above.
     /// </summary>
-    [Guid("BB347FF1-D974-4A50-85FB-C751235AE061"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
+    [Guid("BB347FF1-D974-4A50-85FB-C751235AE061"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public class CpTd6831Class : ICpTdDib, CpTd6831, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -357,7 +357,7 @@ namespace CPTRADELib
     /// This is the last of the eight wrappers. It shares the same interfaces, dispatch ids and
     /// marshaling rules and differs only in its CLSID.
     /// </summary>
-    [TypeLibType((short) 2), Guid("0BF841E1-849B-4AB9-8D85-5821458A437C"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0BF841E1-849B-4AB9-8D85-5821458A437C"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class CpTd6832Class : ICpTdDib, CpTd6832, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -9,7 +9,7 @@ namespace CPTRADELib
     [ComVisible(false)]
     [Guid("6C8A1B36-4E1D-4F0B-9B3C-2A9B1F7C5D11")]
     [ComEventInterface(typeof(_ITdDibEvents), typeof(_ITdDibEvents_EventProvider))]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _ITdDibEvents_Event
     {
         event _ITdDibEvents_ReceivedEventHandler Received;

@@ -29,30 +29,10 @@ namespace CPTRADELib
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // Interface identifier of the outgoing event interface whose connection point is
             // requested.
-            Guid guid = new Guid(new byte[]
-            {
-                52,
-                173,
-                85,
-                139,
-                163,
-                115,
-                51,
-                76,
-                184,
-                205,
-                201,
-                94,
-                209,
-                56,
-                35,
-                203
-            });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            Guid guid = typeof(_ITdDibEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -70,15 +50,13 @@ namespace CPTRADELib
                 {
                     this.Init();
                 }
-                _ITdDibEvents_SinkHelper iTdDibEvents_SinkHelper = new _ITdDibEvents_SinkHelper();
-                int dwCookie = 0;
+                _ITdDibEvents_SinkHelper sinkHelper = new _ITdDibEvents_SinkHelper();
                 // Advise hands the sink to the COM object and returns the cookie that Unadvise
                 // needs. The delegate is set afterward, so a callback arriving in between hits the
                 // sink's null check and does nothing.
-                this.m_ConnectionPoint.Advise(iTdDibEvents_SinkHelper, out dwCookie);
-                iTdDibEvents_SinkHelper.m_dwCookie = dwCookie;
-                iTdDibEvents_SinkHelper.m_ReceivedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTdDibEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_ReceivedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -89,18 +67,18 @@ namespace CPTRADELib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num = 0;
-                    while (num < count)
+                    int index = 0;
+                    while (index < count)
                     {
-                        _ITdDibEvents_SinkHelper iTdDibEvents_SinkHelper = (_ITdDibEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        _ITdDibEvents_SinkHelper sinkHelper = (_ITdDibEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         // Delegate equality compares target and method. Adding the same handler
                         // twice therefore creates two sinks, and each remove detaches only the
                         // first one found. A handler that was never added leaves everything
                         // unchanged.
-                        if (iTdDibEvents_SinkHelper.m_ReceivedDelegate != null && iTdDibEvents_SinkHelper.m_ReceivedDelegate.Equals(handler))
+                        if (sinkHelper.m_ReceivedDelegate != null && sinkHelper.m_ReceivedDelegate.Equals(handler))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTdDibEvents_SinkHelper.m_dwCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // count was read before RemoveAt, so a value of 1 means the list is
                             // now empty. The connection point is then released and the list
                             // dropped, so the next add runs Init again.
@@ -109,13 +87,12 @@ namespace CPTRADELib
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
-                                break;
                             }
                             break;
                         }
                         else
                         {
-                            num++;
+                            index++;
                         }
                     }
                 }
