@@ -22,22 +22,22 @@ namespace CPTRADELib
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// newVal is sent as a VARIANT typed from its runtime type, so an int goes as a 4-byte
         /// integer and a string as a BSTR.
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

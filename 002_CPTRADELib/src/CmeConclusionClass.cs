@@ -18,7 +18,7 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         /// <summary>
         /// Two integer indexes select the value. The result comes back as a boxed object, so
@@ -26,14 +26,14 @@ namespace CPTRADELib
         /// </summary>
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();

@@ -22,22 +22,22 @@ namespace CPTRADELib
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// The value's runtime type sets the VARIANT type that is sent. For example, a short goes
         /// as a 2-byte integer and a string as a BSTR.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();

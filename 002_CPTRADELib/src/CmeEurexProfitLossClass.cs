@@ -18,11 +18,11 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         /// <summary>
         /// Reads an input by integer index. The VARIANT it returns arrives as a boxed object, so a
@@ -30,10 +30,10 @@ namespace CPTRADELib
         /// </summary>
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();

@@ -25,7 +25,7 @@ namespace CPTRADELib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
-int __MIDL__ICpTdDib0000);
+int type);
         
         /// <summary>
         /// The VARIANT result arrives as a boxed object whose runtime type is decided on the COM
@@ -35,19 +35,19 @@ int __MIDL__ICpTdDib0000);
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
-int __MIDL__ICpTdDib0001, [In()]
-int __MIDL__ICpTdDib0002);
+int type, [In()]
+int index);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
-int __MIDL__ICpTdDib0003);
+int type);
         
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
-int __MIDL__ICpTdDib0004, [In()]
+int type, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         

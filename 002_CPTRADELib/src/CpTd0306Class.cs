@@ -24,20 +24,20 @@ namespace CPTRADELib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
-int __MIDL__ICpTdDib0000);
+int type);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
-int __MIDL__ICpTdDib0001, [In()]
-int __MIDL__ICpTdDib0002);
+int type, [In()]
+int index);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
-int __MIDL__ICpTdDib0003);
+int type);
         
         /// <summary>
         /// newVal is marshaled as a VARIANT, so any automation-compatible value such as a boxed int
@@ -46,7 +46,7 @@ int __MIDL__ICpTdDib0003);
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
-int __MIDL__ICpTdDib0004, [In()]
+int type, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         

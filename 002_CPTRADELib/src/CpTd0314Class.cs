@@ -20,20 +20,20 @@ namespace CPTRADELib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
-int __MIDL__ICpTdDib0000);
+int type);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
-int __MIDL__ICpTdDib0001, [In()]
-int __MIDL__ICpTdDib0002);
+int type, [In()]
+int index);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
-int __MIDL__ICpTdDib0003);
+int type);
         
         /// <summary>
         /// Any automation-compatible value can be passed as newVal, because the argument is
@@ -42,7 +42,7 @@ int __MIDL__ICpTdDib0003);
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
-int __MIDL__ICpTdDib0004, [In()]
+int type, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         

@@ -24,14 +24,14 @@ namespace CPTRADELib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetHeaderValue([In()]
-int __MIDL__ICpTdDib0000);
+int type);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDataValue([In()]
-int __MIDL__ICpTdDib0001, [In()]
-int __MIDL__ICpTdDib0002);
+int type, [In()]
+int index);
         
         /// <summary>
         /// The returned input value is a VARIANT boxed as object, so callers cast it to the type
@@ -41,12 +41,12 @@ int __MIDL__ICpTdDib0002);
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInputValue([In()]
-int __MIDL__ICpTdDib0003);
+int type);
         
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue([In()]
-int __MIDL__ICpTdDib0004, [In()]
+int type, [In()]
 [MarshalAs(UnmanagedType.Struct)]
 object newVal);
         

@@ -24,7 +24,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0000) ;
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Two indices select a returned value; the COM object alone decides their meaning and
@@ -33,7 +33,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0001, [System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0002) ;
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  int index) ;
         
         /// <summary>
         /// Reads back an input field as a VARIANT converted to object.
@@ -41,7 +41,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0003) ;
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Writes one input field; the value is marshaled as a VARIANT, so its type is checked only
@@ -49,7 +49,7 @@ namespace CPTRADELib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0004, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(12)]

@@ -26,12 +26,12 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0000) ;
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int type) ;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0001, [System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0002) ;
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  int index) ;
         
         /// <summary>
         /// Returns the input field stored at the index, as an object.
@@ -39,7 +39,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0003) ;
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Stores one input; VARIANT marshaling lets numbers and strings pass without a managed
@@ -47,7 +47,7 @@ namespace CPTRADELib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0004, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
         
         /// <summary>
         /// 16-bit status of the most recent request; read it before the result fields.

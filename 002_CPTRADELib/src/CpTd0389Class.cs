@@ -26,7 +26,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0000) ;
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Row data accessor; the two indices go straight to the COM object, which defines what
@@ -35,12 +35,12 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0001, [System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0002) ;
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  int index) ;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0003) ;
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Sets an input field; because the value is a VARIANT, a wrong type shows up only from the
@@ -48,7 +48,7 @@ namespace CPTRADELib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0004, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(12)]

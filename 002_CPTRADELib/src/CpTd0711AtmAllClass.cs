@@ -25,7 +25,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0000) ;
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Both indices are handed to the COM object unchanged; it defines their meaning and range.
@@ -33,19 +33,19 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0001, [System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0002) ;
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  int index) ;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0003) ;
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Writes an input field as a VARIANT; set all inputs before sending.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0004, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
         
         /// <summary>
         /// Result code of the most recent request; check it before reading fields.

@@ -26,7 +26,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0000) ;
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// Result value addressed by two indices; the COM object sets their valid values.
@@ -34,7 +34,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0001, [System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0002) ;
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  int index) ;
         
         /// <summary>
         /// Reads an input field back by index as object.
@@ -42,7 +42,7 @@ namespace CPTRADELib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0003) ;
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()]  int type) ;
         
         /// <summary>
         /// The input value is marshaled as a VARIANT, so the wrapper accepts any type and leaves
@@ -50,7 +50,7 @@ namespace CPTRADELib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int __MIDL__ICpTdDib0004, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()]  int type, [System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal) ;
         
         /// <summary>
         /// Status code of the last request.

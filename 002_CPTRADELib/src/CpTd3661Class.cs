@@ -19,19 +19,19 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// Two int indexes pick one value. The result is a VARIANT converted to object, so a number
         /// may arrive as any boxed numeric type and needs converting.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Status is a short. Read it, and the two message strings below, after a request returns
         /// or its completion event arrives.

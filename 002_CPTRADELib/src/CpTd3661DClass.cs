@@ -20,19 +20,19 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         /// <summary>
         /// Reads back, by index, an input already set, returned as a VARIANT-marshaled object whose
         /// boxed type comes from the component.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();
         /// <summary>

@@ -23,18 +23,18 @@ namespace CPTRADELib
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// Index and value are passed unchanged, with the value travelling as a VARIANT.
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Returns a short status for the last request, with its texts in GetDibMsg1 and
         /// GetDibMsg2.

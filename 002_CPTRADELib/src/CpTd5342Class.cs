@@ -20,18 +20,18 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         /// <summary>
         /// Returns the input stored at an index as an object converted from a VARIANT.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();
         [return: MarshalAs(UnmanagedType.BStr)]

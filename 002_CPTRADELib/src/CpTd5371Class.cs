@@ -19,22 +19,22 @@ namespace CPTRADELib
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ICpTdDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// Two int indexes select one value, which is returned boxed from a VARIANT.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In] int __MIDL__ICpTdDib0001, [In] int __MIDL__ICpTdDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
-        public virtual extern object GetInputValue([In] int __MIDL__ICpTdDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// Any object can be passed because it is marshaled as a VARIANT; the component decides
         /// whether it accepts the value.
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ICpTdDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();
         [return: MarshalAs(UnmanagedType.BStr)]

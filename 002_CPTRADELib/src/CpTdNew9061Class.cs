@@ -1,0 +1,78 @@
+/*
+ * The creatable COM class behind CpTdNew9061; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+namespace CPTRADELib
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Declares the same event source as the other request classes. An event handler keeps the
+    /// connection to the COM object open until it is removed, so detach handlers before releasing
+    /// the instance.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [Guid("6C7B3B4E-7D8B-4598-AE1A-518E8FD459C2")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class CpTdNew9061Class : ICpTdDib, CpTdNew9061, CPTRADELib._ITdDibEvents_Event
+    {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In()] int type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In()] int type, 
+                [In()] int index);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In()] int type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(11)]
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(16)]
+        public virtual extern short BlockRequest2([In()] short BlockOption);
+        
+        /// <summary>
+        /// The short returned here is produced as the COM call returns. Read it before making
+        /// another call on the same instance if it must be kept.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern short Request();
+    }
+}

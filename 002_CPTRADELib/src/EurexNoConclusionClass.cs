@@ -1,0 +1,76 @@
+/*
+ * The creatable COM class behind EurexNoConclusion; its CLSID is the Guid below. Every member is
+ * extern, so the runtime forwards each call to the COM object, and Received handlers are advised
+ * on that object's connection point.
+ */
+namespace CPTRADELib {
+    /// <summary>
+    /// The EurexNoConclusionClass coclass exposes the following interfaces:
+    /// - ICpTdDib
+    /// - EurexNoConclusion
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("C822BB56-2BB3-412F-BFD7-9DE5E42E2A48")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public partial class EurexNoConclusionClass : ICpTdDib, EurexNoConclusion, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
+        
+        /// <summary>
+        /// Each instance is a runtime callable wrapper; its COM object stays alive until the
+        /// wrapper is collected unless Marshal.ReleaseComObject or FinalReleaseComObject releases
+        /// it first, and any call made on the wrapper after that release throws
+        /// InvalidComObjectException.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()] int type);
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()] int type, [System.Runtime.InteropServices.In()] int index);
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()] int type);
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()] int type, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short GetDibStatus();
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        [System.Runtime.InteropServices.DispId(15)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest();
+        
+        /// <summary>
+        /// Differs from BlockRequest only by its short option; what each option value does is
+        /// decided by the component.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(16)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest2([System.Runtime.InteropServices.In()] short BlockOption);
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short Request();
+    }
+}

@@ -1,0 +1,75 @@
+/*
+ * The creatable COM class behind EurexOrder; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+namespace CPTRADELib {
+    /// <summary>
+    /// The EurexOrderClass coclass exposes the following interfaces:
+    /// - ICpTdDib
+    /// - EurexOrder
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("62055D8A-2A2C-482A-AB61-4B6808A6B95F")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public partial class EurexOrderClass : ICpTdDib, EurexOrder, _ITdDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
+        
+        /// <summary>
+        /// FCanCreate lets C# code write new EurexOrderClass(), which the runtime turns into a COM
+        /// activation of the class Guid; if that class is not registered on the machine, the
+        /// constructor throws a COMException instead of returning an object.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In()] int type);
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In()] int type, [System.Runtime.InteropServices.In()] int index);
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In()] int type);
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In()] int type, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short GetDibStatus();
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        
+        [System.Runtime.InteropServices.DispId(15)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest();
+        
+        [System.Runtime.InteropServices.DispId(16)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest2([System.Runtime.InteropServices.In()] short BlockOption);
+        
+        /// <summary>
+        /// Returns only a short, so no result values come back from the call itself; they can only
+        /// be read through the getter methods.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short Request();
+    }
+}
