@@ -13,14 +13,14 @@ namespace CPSYSDIBLib {
     /// ComImport with the Guid makes this class the COM class with that class id, so new
     /// CpSvr7254Class() asks COM to create that object; if nothing is registered for the id,
     /// construction throws a COMException instead of returning an instance.
-    /// ClassInterface((short)0) is ClassInterfaceType.None, so no class interface is exposed and
-    /// callers reach the object only through the interfaces in its base list. TypeLibType((short)2)
-    /// is TypeLibTypeFlags.FCanCreate, which marks the class as creatable.
+    /// ClassInterfaceType.None means no class interface is exposed, and callers reach the object
+    /// only through the interfaces in its base list. TypeLibTypeFlags.FCanCreate marks the class
+    /// as creatable.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("1B54A2E7-8F72-4825-B109-7E2DD61D6C8E")]
     public class CpSvr7254Class : ISysDib, CpSvr7254, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -113,10 +113,10 @@ namespace CPSYSDIBLib {
     /// names one source interface, _ISysDibEvents.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("23DEEA4C-FCF5-49B6-B1A8-07EF1D6D4AD4")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CpSvr7726Class : ISysDib, CpSvr7726, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
@@ -200,8 +200,8 @@ namespace CPSYSDIBLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("D9A23D4E-624D-43E8-9FDA-F9174A073209")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     public class CpSvr7326Class : ISysDib, CpSvr7326, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -284,9 +284,9 @@ namespace CPSYSDIBLib {
     /// throws InvalidComObjectException.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("AF9498CB-FFBC-45FA-A5B5-3BE5E48146E5")]
     public class CpSvr7748Class : ISysDib, CpSvr7748, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -368,10 +368,10 @@ namespace CPSYSDIBLib {
     /// the sibling's object.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("435AC599-969D-46A0-B119-6D7C4C7F5AB7")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CpSvr7921Class : ISysDib, CpSvr7921, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
@@ -454,8 +454,8 @@ namespace CPSYSDIBLib {
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("8DB220EA-04E0-4272-9AED-6B1550F6DBAB")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CpSvr8114Class : ISysDib, CpSvr8114, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;

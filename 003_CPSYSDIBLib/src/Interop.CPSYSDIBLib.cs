@@ -18,7 +18,7 @@ namespace CPSYSDIBLib
     /// Managed event form of the callback interface, letting callers attach a delegate with +=
     /// instead of implementing the sink interface themselves.
     /// </summary>
-    [TypeLibType(0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(_ISysDibEvents), typeof(_ISysDibEvents_EventProvider))]
     [Guid("9D2E4C61-3B7A-4F58-8E1D-6A0C5B2F7E93")]
     public interface _ISysDibEvents_Event
@@ -31,7 +31,7 @@ namespace CPSYSDIBLib
     /// Mirrors ISysDib member for member with the same dispatch ids, so code written against either
     /// interface drives the same object.
     /// </summary>
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface BondCur
     {
         [DispId(1)]
@@ -82,7 +82,7 @@ namespace CPSYSDIBLib
     /// <summary>
     /// Another copy of the shared contract; BondMstClass exposes it alongside ISysDib.
     /// </summary>
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface BondMst
     {
         [DispId(1)]
@@ -133,7 +133,7 @@ namespace CPSYSDIBLib
     /// <summary>
     /// Same contract again, exposed by CmeBidClass.
     /// </summary>
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface CmeBid
     {
         [DispId(1)]
@@ -185,7 +185,7 @@ namespace CPSYSDIBLib
     /// Same contract again, exposed by CmeBidOnlyClass; the names differ but the members and ids
     /// are identical to CmeBid.
     /// </summary>
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface CmeBidOnly
     {
         [DispId(1)]
@@ -236,7 +236,7 @@ namespace CPSYSDIBLib
     /// <summary>
     /// Same contract again, exposed by CWListClass.
     /// </summary>
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface CWList
     {
         [DispId(1)]
@@ -289,10 +289,10 @@ namespace CPSYSDIBLib
     /// ComSourceInterfaces names the callback interface that backs Received, with the doubled null
     /// ending the list.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [Guid("3618D98B-BE61-4A46-9A2B-C6B38ECD2A09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class BondCurClass : ISysDib, BondCur, _ISysDibEvents_Event
     {
@@ -376,10 +376,10 @@ namespace CPSYSDIBLib
     /// <summary>
     /// Separate class id from BondCurClass, but the same members and the same Received wiring.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [Guid("A0B46FA8-216D-47EB-A5DC-C500ACCEEA1A")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class BondMstClass : ISysDib, BondMst, _ISysDibEvents_Event
     {
@@ -452,8 +452,8 @@ namespace CPSYSDIBLib
     /// Imported coclass for the CWList contract; attribute order differs from the other classes but
     /// has no effect.
     /// </summary>
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("EDD5DE53-96D2-4F1D-BA3D-C6DF75154066")]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
     [ComImport]
@@ -528,9 +528,9 @@ namespace CPSYSDIBLib
     /// Imported coclass for the CmeBid contract, with its own class id.
     /// </summary>
     [Guid("E7FBCAA1-E01F-4CD5-B215-DB77D3AF5448")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CmeBidClass : ISysDib, CmeBid, _ISysDibEvents_Event
     {
@@ -602,10 +602,10 @@ namespace CPSYSDIBLib
     /// Imported coclass for the CmeBidOnly contract; its members match CmeBidClass, but it is a
     /// separate COM class with its own id.
     /// </summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2ADC5BB3-40A2-450C-A503-51084AD15D99")]
     [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CmeBidOnlyClass : ISysDib, CmeBidOnly, _ISysDibEvents_Event
     {
@@ -700,7 +700,6 @@ namespace CPSYSDIBLib
             if (m_ReceivedDelegate != null)
             {
                 m_ReceivedDelegate();
-                return;
             }
         }
 
@@ -739,14 +738,12 @@ namespace CPSYSDIBLib
         /// </summary>
         void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The interface id passed to FindConnectionPoint; it must match the source interface
             // the COM object publishes or no connection point is returned.
-            Guid _ISysDibEvents_ConnectionPointGuid = new Guid(new byte[] { 42, 112, 215, 96, 186, 87, 105, 72, 175, 63, 41, 47, 220, 144, 157, 117 });
+            Guid _ISysDibEvents_ConnectionPointGuid = typeof(_ISysDibEvents).GUID;
             // The interop signature takes the id by ref and returns the point through an out
             // parameter.
-            m_ConnectionPointContainer.FindConnectionPoint(ref _ISysDibEvents_ConnectionPointGuid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref _ISysDibEvents_ConnectionPointGuid, out m_ConnectionPoint);
             // A fresh list replaces the null left when the last handler was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -765,14 +762,12 @@ namespace CPSYSDIBLib
                     }
                     // A new sink is made for every add, even of the same delegate, so adding one
                     // handler twice advises two sinks and calls it twice per arrival.
-                    _ISysDibEvents_SinkHelper _ISysDibEvents_SinkHelper = new _ISysDibEvents_SinkHelper();
-                    int cookie = 0;
+                    _ISysDibEvents_SinkHelper sinkHelper = new _ISysDibEvents_SinkHelper();
                     // If Advise throws, the sink is never added to the list, so the list holds
                     // only sinks that are actually connected.
-                    m_ConnectionPoint.Advise(_ISysDibEvents_SinkHelper, out cookie);
-                    _ISysDibEvents_SinkHelper.m_dwCookie = cookie;
-                    _ISysDibEvents_SinkHelper.m_ReceivedDelegate = value;
-                    m_aEventSinkHelpers.Add(_ISysDibEvents_SinkHelper);
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_ReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -787,16 +782,16 @@ namespace CPSYSDIBLib
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < cnt; i++)
                     {
-                        _ISysDibEvents_SinkHelper _ISysDibEvents_SinkHelper = (_ISysDibEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        _ISysDibEvents_SinkHelper sinkHelper = (_ISysDibEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate equality compares target and method, so a new delegate for the
                         // same method on the same object matches. Only the first match is removed:
                         // a handler added twice needs two removes.
-                        if ((_ISysDibEvents_SinkHelper.m_ReceivedDelegate != null) && (_ISysDibEvents_SinkHelper.m_ReceivedDelegate.Equals(value)))
+                        if ((sinkHelper.m_ReceivedDelegate != null) && (sinkHelper.m_ReceivedDelegate.Equals(value)))
                         {
                             // The sink leaves the list before Unadvise, so the list never holds a
                             // sink whose cookie has been given back.
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_ISysDibEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // cnt of 1 means the list has just become empty. With two handlers,
                             // the first remove sees cnt 2 and keeps the connection; the second
                             // sees cnt 1 and tears it down.
