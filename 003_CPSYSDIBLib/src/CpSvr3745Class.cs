@@ -1,0 +1,84 @@
+/*
+ * The creatable COM class behind CpSvr3745; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace CPSYSDIBLib
+{
+    /// <summary>
+    /// Creating this class and CpSvr3744Class gives two unrelated COM objects, even though their
+    /// declarations differ only in name, CLSID and interface.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("AF38F980-ABC8-4C99-8B95-19A1CC39ACB7")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
+    public class CpSvr3745Class : ISysDib, CpSvr3745, _ISysDibEvents_Event
+    {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void Request();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Subscribe();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void Unsubscribe();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In] int type);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In] int type, [In] int index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In] int type);
+
+        /// <summary>
+        /// A null newVal is passed as an empty VARIANT rather than causing a managed exception.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(11)]
+        public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(16)]
+        public virtual extern void SubscribeLatest();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(17)]
+        public virtual extern short BlockRequest2([In] short BlockOption);
+    }
+}

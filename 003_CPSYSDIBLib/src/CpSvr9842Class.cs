@@ -1,0 +1,48 @@
+/*
+ * The creatable COM class behind CpSvr9842; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+namespace CPSYSDIBLib
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Guid("79A10F99-442F-472D-8088-816B25F85523"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0")]
+    public class CpSvr9842Class : ISysDib, CpSvr9842, _ISysDibEvents_Event
+    {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        public virtual extern void Request();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        public virtual extern void Subscribe();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        public virtual extern void Unsubscribe();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        public virtual extern short GetDibStatus();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern short BlockRequest();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
+        public virtual extern void SubscribeLatest();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        public virtual extern short BlockRequest2([In] short BlockOption);
+    }
+}

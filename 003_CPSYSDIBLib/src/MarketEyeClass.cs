@@ -1,0 +1,61 @@
+/*
+ * The creatable COM class behind MarketEye; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+namespace CPSYSDIBLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// MarketEyeClass has the same member layout as K200ExpectClass under its own class GUID. The
+    /// order of attributes inside the brackets has no effect; only their values matter.
+    /// </summary>
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D71F9B56-85A0-49F8-B102-19C223ACF298")]
+    public class MarketEyeClass : ISysDib, MarketEye, _ISysDibEvents_Event
+    {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
+        [DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Request();
+        [DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Subscribe();
+        [DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Unsubscribe();
+        [DispId(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0000);
+        [DispId(8)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0001, [In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0002);
+        [DispId(10)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0003);
+        [DispId(11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        [DispId(12)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short GetDibStatus();
+        [DispId(13)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern string GetDibMsg1();
+        [DispId(14)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern string GetDibMsg2();
+        [DispId(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest();
+        [DispId(0x10)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SubscribeLatest();
+        [DispId(0x11)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern short BlockRequest2([In, MarshalAs(UnmanagedType.I2)] short BlockOption);
+    }
+}
