@@ -72,17 +72,17 @@ namespace CPSYSDIBLib
         /// object converted from a VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
-        object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0000);
+        object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int type);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
-        object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0001, [In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0002);
+        object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.I4)] int index);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0003);
+        object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int type);
         /// <summary>
         /// The index comes first and the value second; the value is marshaled as a VARIANT, as it
         /// is on the class declarations.
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short GetDibStatus();
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -38,18 +38,18 @@ namespace CPSYSDIBLib
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

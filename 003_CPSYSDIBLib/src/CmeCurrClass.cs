@@ -33,15 +33,15 @@ namespace CPSYSDIBLib
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// newVal is marshaled to a VARIANT according to its .NET type, so an int becomes VT_I4 and
         /// a string becomes VT_BSTR. The type the caller passes therefore decides what the COM
@@ -49,7 +49,7 @@ namespace CPSYSDIBLib
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

@@ -34,18 +34,18 @@ namespace CPSYSDIBLib
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
         /// <summary>
         /// Returns the COM object's status as a 16-bit value without managed interpretation; its
         /// meaning is defined by the COM object.

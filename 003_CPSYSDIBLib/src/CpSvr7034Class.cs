@@ -62,7 +62,7 @@ namespace CPSYSDIBLib
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         /// <summary>
         /// Takes two 32-bit indices passed through unchanged; any bounds checking is done by the
@@ -73,7 +73,7 @@ namespace CPSYSDIBLib
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         /// <summary>
         /// Returns the input at an index as a converted VARIANT; the index is not validated in
@@ -82,7 +82,7 @@ namespace CPSYSDIBLib
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// newVal is marshaled to a VARIANT whose type follows the .NET type passed, so the choice
@@ -92,7 +92,7 @@ namespace CPSYSDIBLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         /// <summary>
         /// Returns a 16-bit status from the server; its codes are defined by the server, and this

@@ -56,7 +56,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000007)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// Both int arguments are passed by value in one direction only. The result is a VARIANT
         /// unwrapped to object, in the same way as the header value.
@@ -64,7 +64,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000008)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         /// <summary>
         /// Reads a value back from the COM object as a VARIANT wrapped in object, with the same
         /// conversion rules as the other getters.
@@ -72,7 +72,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x0000000a)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// newVal is converted to a VARIANT before the call. A boxed int becomes a 32-bit integer
         /// VARIANT, a string becomes a BSTR, and null becomes an empty VARIANT, so the managed type
@@ -80,7 +80,7 @@ namespace CPSYSDIBLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x0000000b)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// The return is a signed 16-bit value, so any code mapping it must handle the range -32768
         /// to 32767.

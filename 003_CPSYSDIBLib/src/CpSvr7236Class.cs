@@ -46,7 +46,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000007)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// The two int arguments are passed as 32-bit values, and the VARIANT result is returned as
         /// object.
@@ -54,14 +54,14 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000008)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x0000000a)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x0000000b)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// The return is a signed 16-bit value with no marshaling beyond the integer copy.
         /// </summary>

@@ -49,11 +49,11 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000007)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x00000008)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         /// <summary>
         /// The VARIANT result is unwrapped to object; its concrete type depends on what the COM
         /// object holds.
@@ -61,10 +61,10 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x0000000a)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x0000000b)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x0000000c)]
         public virtual extern short GetDibStatus();

@@ -44,15 +44,15 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(7)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int type);
         [global::System.Runtime.InteropServices.DispId(8)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0001, [global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] int index);
         [global::System.Runtime.InteropServices.DispId(10)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int type);
         /// <summary>
         /// newVal is packed into a VARIANT whose type comes from the boxed .NET value: an int
         /// becomes VT_I4, a string VT_BSTR, a double VT_R8 and a bool VT_BOOL. So SetInputValue(i,
@@ -61,7 +61,7 @@ namespace CPSYSDIBLib {
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(11)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0004, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Returns a 16-bit short in the range -32768 to 32767, passed through from the COM object
         /// unchanged; nothing on the managed side gives the value a meaning.

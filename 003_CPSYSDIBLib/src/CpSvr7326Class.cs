@@ -33,7 +33,7 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(7)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int type);
         /// <summary>
         /// With the Struct return marshaling, a VARIANT holding a SAFEARRAY comes back as a .NET
         /// array and VT_DATE as a DateTime. Check the result with is or GetType before casting when
@@ -42,14 +42,14 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(8)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0001, [global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] int index);
         [global::System.Runtime.InteropServices.DispId(10)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int type);
         [global::System.Runtime.InteropServices.DispId(11)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0004, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Because the return is a short, storing it in an int widens it without loss, but a
         /// comparison against an int constant outside the short range, such as 40000, can never be

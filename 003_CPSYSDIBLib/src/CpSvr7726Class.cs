@@ -44,7 +44,7 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(7)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([global::System.Runtime.InteropServices.In()] int type);
         /// <summary>
         /// The two ints are passed by position exactly as declared and neither is checked here, so
         /// swapping them still compiles and runs but asks the COM object for a different pair.
@@ -52,7 +52,7 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(8)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0001, [global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] int index);
         /// <summary>
         /// Returns an object unpacked from a VARIANT, typed by what the COM object returns and not
         /// by what was passed to SetInputValue, so the type read back need not match the type
@@ -61,7 +61,7 @@ namespace CPSYSDIBLib {
         [global::System.Runtime.InteropServices.DispId(10)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([global::System.Runtime.InteropServices.In()] int type);
         /// <summary>
         /// A null newVal marshals as an empty variant (VT_EMPTY) and raises no error on the managed
         /// side. To send a variant type that no plain .NET value maps to, such as VT_CY, wrap the
@@ -69,7 +69,7 @@ namespace CPSYSDIBLib {
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(11)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int __MIDL__ISysDib0004, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([global::System.Runtime.InteropServices.In()] int type, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
         [global::System.Runtime.InteropServices.DispId(12)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

@@ -21,15 +21,15 @@ namespace CPSYSDIBLib
         public virtual extern void Unsubscribe();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__ISysDib0001, [In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In] int type);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__ISysDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern short GetDibStatus();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]

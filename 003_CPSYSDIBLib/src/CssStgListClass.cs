@@ -35,12 +35,12 @@ namespace CPSYSDIBLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] System.Int32 __MIDL__ISysDib0000);
+		public virtual extern object GetHeaderValue([In] System.Int32 type);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] System.Int32 __MIDL__ISysDib0001, [In] System.Int32 __MIDL__ISysDib0002);
+		public virtual extern object GetDataValue([In] System.Int32 type, [In] System.Int32 index);
 
 		/// <summary>
 		/// GetInputValue and SetInputValue both key values by an Int32 index.
@@ -48,7 +48,7 @@ namespace CPSYSDIBLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] System.Int32 __MIDL__ISysDib0003);
+		public virtual extern object GetInputValue([In] System.Int32 type);
 
 		/// <summary>
 		/// The object passed here is converted to a VARIANT, so it must be a type that COM interop
@@ -56,7 +56,7 @@ namespace CPSYSDIBLib
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
-		public virtual extern void SetInputValue([In] System.Int32 __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] System.Int32 type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]

@@ -35,7 +35,7 @@ namespace CPSYSDIBLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] System.Int32 __MIDL__ISysDib0000);
+		public virtual extern object GetHeaderValue([In] System.Int32 type);
 
 		/// <summary>
 		/// Takes two Int32 indexes and returns a VARIANT, which the marshaller unboxes into the
@@ -44,16 +44,16 @@ namespace CPSYSDIBLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] System.Int32 __MIDL__ISysDib0001, [In] System.Int32 __MIDL__ISysDib0002);
+		public virtual extern object GetDataValue([In] System.Int32 type, [In] System.Int32 index);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] System.Int32 __MIDL__ISysDib0003);
+		public virtual extern object GetInputValue([In] System.Int32 type);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
-		public virtual extern void SetInputValue([In] System.Int32 __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] System.Int32 type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]

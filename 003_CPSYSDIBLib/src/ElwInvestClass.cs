@@ -51,17 +51,17 @@ namespace CPSYSDIBLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
         /// <summary>
-        /// GetDataValue (DispId 8) takes two 32-bit indices, passed in the declared order
-        /// __MIDL__ISysDib0001 then __MIDL__ISysDib0002. It returns a VARIANT converted the same
-        /// way as the header value, so a VT_R8 item, for instance, comes back as a boxed double.
+        /// GetDataValue (DispId 8) takes two 32-bit values, the field type and then the row index.
+        /// It returns a VARIANT converted the same way as the header value, so a VT_R8 item, for
+        /// instance, comes back as a boxed double.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__ISysDib0001, [System.Runtime.InteropServices.In] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
         /// <summary>
         /// GetInputValue (DispId 10) returns the VARIANT stored under one int index as a boxed
@@ -70,7 +70,7 @@ namespace CPSYSDIBLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
         /// <summary>
         /// SetInputValue (DispId 11) converts newVal into a VARIANT before the COM call, so the
@@ -80,7 +80,7 @@ namespace CPSYSDIBLib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__ISysDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
         /// <summary>
         /// GetDibStatus (DispId 12) returns a 16-bit signed short whose meaning is defined by the

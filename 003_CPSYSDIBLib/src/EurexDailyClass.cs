@@ -45,7 +45,7 @@ namespace CPSYSDIBLib
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
         /// <summary>
         /// Takes two int indexes where GetHeaderValue takes one, so these values are addressed by a
         /// pair of positions; both are In only and nothing is written back.
@@ -53,21 +53,21 @@ namespace CPSYSDIBLib
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
         /// <summary>
         /// Reads back one input by its int index as a VARIANT, mirroring SetInputValue.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In()] int type);
         /// <summary>
         /// newVal is marshalled as a VARIANT, so boxed int, short or string values can be passed;
         /// an argument the marshaler cannot map to a VARIANT fails at the call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Returns a 16-bit status code whose values are defined by the component, not in this
         /// code.

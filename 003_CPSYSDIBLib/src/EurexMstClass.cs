@@ -36,21 +36,21 @@ namespace CPSYSDIBLib
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
         /// <summary>
         /// The two int arguments select one value; its boxed type is decided by the component.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In()] int type);
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

@@ -41,24 +41,24 @@ namespace CPSYSDIBLib
         /// </summary>
         [DispId(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int type);
         /// <summary>
         /// Both arguments are 32-bit integers of the same type, so swapping them still compiles but
         /// passes different values to the COM method.
         /// </summary>
         [DispId(8)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0001, [In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.I4)] int index);
         [DispId(10)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int type);
         /// <summary>
         /// UnmanagedType.Struct marshals newVal as a VARIANT, so a boxed primitive or a string can
         /// be passed; the declaration itself puts no restriction on the value's type.
         /// </summary>
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// The status is returned as a 16-bit short, the same width as the results of BlockRequest
         /// and BlockRequest2.

@@ -25,16 +25,16 @@ namespace CPSYSDIBLib
         public virtual extern void Unsubscribe();
         [DispId(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In, MarshalAs(UnmanagedType.I4)] int type);
         [DispId(8)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0001, [In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.I4)] int index);
         [DispId(10)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In, MarshalAs(UnmanagedType.I4)] int type);
         [DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int __MIDL__ISysDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In, MarshalAs(UnmanagedType.I4)] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [DispId(12)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetDibStatus();

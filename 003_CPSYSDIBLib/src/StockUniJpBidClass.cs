@@ -47,7 +47,7 @@ namespace CPSYSDIBLib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
         /// <summary>
         /// Both int indices are passed by value, and the result is a VARIANT marshaled the same way
         /// as GetHeaderValue, so the same type checks apply.
@@ -55,7 +55,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8)]
-        public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
         /// <summary>
         /// Reads back an input slot chosen by one int index, returned as a VARIANT like the other
         /// getters.
@@ -63,7 +63,7 @@ namespace CPSYSDIBLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In()] int type);
         /// <summary>
         /// newVal is converted to a VARIANT from its runtime type: a C# int becomes VT_I4 and a
         /// string becomes VT_BSTR. The boxed type the caller chooses is therefore what the COM
@@ -71,7 +71,7 @@ namespace CPSYSDIBLib {
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         /// <summary>
         /// Returns a 16-bit status taken straight from the COM object; this code gives the values
         /// no meaning of its own.

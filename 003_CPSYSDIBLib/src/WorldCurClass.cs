@@ -31,18 +31,18 @@ namespace CPSYSDIBLib {
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__ISysDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern object GetDataValue([In()] int __MIDL__ISysDib0001, [In()] int __MIDL__ISysDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern object GetInputValue([In()] int __MIDL__ISysDib0003);
+        public virtual extern object GetInputValue([In()] int type);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(11)]
-        public virtual extern void SetInputValue([In()] int __MIDL__ISysDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(12)]
         public virtual extern short GetDibStatus();
