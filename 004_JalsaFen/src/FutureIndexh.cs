@@ -8,11 +8,11 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Type 1 makes this an IUnknown-based interface, so calls bind by slot position in declaration
+	/// InterfaceIsIUnknown makes this an IUnknown-based interface, so calls bind by slot position in declaration
 	/// order rather than by DispId. That is why the IDib members are listed again here, and
 	/// reordering or removing one would send every later call to the wrong method.
 	/// </summary>
-	[ComImport, Guid("673B3C40-0B6C-45EE-A070-DE51F39B9480"), InterfaceType((short)1)]
+	[ComImport, Guid("673B3C40-0B6C-45EE-A070-DE51F39B9480"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface FutureIndexh : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -27,17 +27,17 @@ namespace JalsaFen
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
-		[DispId(12), TypeLibFunc((short)64)]
+		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
-		[DispId(13), TypeLibFunc((short)64)]
+		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg1();
-		[DispId(14), TypeLibFunc((short)64)]
+		[DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg2();
 		[DispId(15)]

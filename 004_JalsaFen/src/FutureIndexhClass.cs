@@ -13,9 +13,9 @@ namespace JalsaFen
 	/// <summary>
 	/// Flag 2 marks the class as creatable, and new FutureIndexhClass() creates the COM object from
 	/// this Guid. The source interface string ends in two null characters because that attribute
-	/// takes a null-separated list. ClassInterface 0 means no extra class interface is generated.
+	/// takes a null-separated list. ClassInterfaceType.None means no extra class interface is generated.
 	/// </summary>
-	[ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("A8341025-9D81-467C-8D44-5F569BF37842"), TypeLibType((short)2), ClassInterface((short)0)]
+	[ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("A8341025-9D81-467C-8D44-5F569BF37842"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class FutureIndexhClass : IDib, FutureIndexh, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

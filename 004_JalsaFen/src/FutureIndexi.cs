@@ -10,7 +10,7 @@ namespace JalsaFen
 	/// As an IUnknown-based interface (type 1), it is called by slot position, so the redeclared
 	/// IDib members must keep exactly this order.
 	/// </summary>
-	[Guid("560428B4-3479-42F7-B88E-7A51ACD67E8F"), ComImport, InterfaceType((short)1)]
+	[Guid("560428B4-3479-42F7-B88E-7A51ACD67E8F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface FutureIndexi : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -26,20 +26,20 @@ namespace JalsaFen
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
 		/// <summary>
-		/// Flag 64 only hides this member from type-library browsers; .NET callers can still call
+		/// FHidden only hides this member from type-library browsers; .NET callers can still call
 		/// it.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Struct)]
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
-		[DispId(12), TypeLibFunc((short)64)]
+		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
-		[DispId(13), TypeLibFunc((short)64)]
+		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg1();
-		[DispId(14), TypeLibFunc((short)64)]
+		[DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg2();
 		[DispId(15)]

@@ -10,11 +10,11 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// ClassInterface 0 generates no class interface, so the COM object is reached only through the
-	/// implemented interfaces. TypeLibType 2 marks the class as creatable. The double null closes
+	/// ClassInterfaceType.None generates no class interface, so the COM object is reached only through the
+	/// implemented interfaces. FCanCreate marks the class as creatable. The double null closes
 	/// the source-interface list.
 	/// </summary>
-	[ComImport, Guid("B28635B1-FF2B-4E03-98CC-427D71AA5AC4"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), ClassInterface((short)0), TypeLibType((short)2)]
+	[ComImport, Guid("B28635B1-FF2B-4E03-98CC-427D71AA5AC4"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class FutureIndexiClass : IDib, FutureIndexi, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

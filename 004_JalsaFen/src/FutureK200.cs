@@ -10,7 +10,7 @@ namespace JalsaFen
 	/// IUnknown-based (type 1): members are called by declaration order, so inserting or moving one
 	/// breaks every call after it.
 	/// </summary>
-	[ComImport, InterfaceType((short)1), Guid("81D05F22-F931-403A-9C8D-365A6B612C16")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("81D05F22-F931-403A-9C8D-365A6B612C16")]
 	public interface FutureK200 : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -29,18 +29,18 @@ namespace JalsaFen
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
-		[DispId(12), TypeLibFunc((short)64)]
+		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
-		[DispId(13), TypeLibFunc((short)64)]
+		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg1();
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[DispId(14), TypeLibFunc((short)64)]
+		[DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		string GetDibMsg2();
 		[DispId(15)]
 		short BlockRequest();

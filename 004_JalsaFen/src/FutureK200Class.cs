@@ -11,10 +11,10 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// TypeLibType 2 marks the class as creatable, and ClassInterface 0 means no class interface is
+	/// FCanCreate marks the class as creatable, and ClassInterfaceType.None means no class interface is
 	/// generated. The source-interface name is followed by two null characters to end the list.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), TypeLibType((short)2), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("52F1E791-07E5-49DD-ADBD-4F59CEE7E56D")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("52F1E791-07E5-49DD-ADBD-4F59CEE7E56D")]
 	public class FutureK200Class : IDib, FutureK200, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

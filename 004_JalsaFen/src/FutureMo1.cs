@@ -7,10 +7,10 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Type 1 means IUnknown-based, so slot position follows declaration order, and the members
+	/// InterfaceIsIUnknown means IUnknown-based, so slot position follows declaration order, and the members
 	/// must stay in this order.
 	/// </summary>
-	[Guid("25E50909-7BC9-4DB4-9E09-C08A5361CEE0"), ComImport, InterfaceType((short)1)]
+	[Guid("25E50909-7BC9-4DB4-9E09-C08A5361CEE0"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface FutureMo1 : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -25,22 +25,22 @@ namespace JalsaFen
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
-		[DispId(12), TypeLibFunc((short)64)]
+		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
 		/// <summary>
 		/// The BStr return is marshaled into a managed string, and the native string is freed by
 		/// the interop layer.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[DispId(13), TypeLibFunc((short)64)]
+		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		string GetDibMsg1();
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[DispId(14), TypeLibFunc((short)64)]
+		[DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		string GetDibMsg2();
 		[DispId(15)]
 		short BlockRequest();

@@ -10,10 +10,10 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// ClassInterface 0 produces no class interface, and TypeLibType 2 marks the class as
+	/// ClassInterfaceType.None produces no class interface, and FCanCreate marks the class as
 	/// creatable. The double null terminates the source-interface list.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), Guid("8F86C563-8079-47FD-979E-6C4C7D647786"), TypeLibType((short)2), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("8F86C563-8079-47FD-979E-6C4C7D647786"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureMo1Class : IDib, FutureMo1, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

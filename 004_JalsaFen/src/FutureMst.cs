@@ -10,7 +10,7 @@ namespace JalsaFen
 	/// The IDib members are repeated because an IUnknown-based (type 1) interface takes its slots
 	/// only from its own declarations, in order.
 	/// </summary>
-	[Guid("433B9CC7-AA17-4107-9AA3-AC4B77B72315"), ComImport, InterfaceType((short)1)]
+	[Guid("433B9CC7-AA17-4107-9AA3-AC4B77B72315"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface FutureMst : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -26,16 +26,16 @@ namespace JalsaFen
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
 		[return: MarshalAs(UnmanagedType.Struct)]
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
-		[TypeLibFunc((short)64), DispId(12)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
 		short GetDibStatus();
-		[TypeLibFunc((short)64), DispId(13)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(13)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg1();
-		[TypeLibFunc((short)64), DispId(14)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(14)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg2();
 		/// <summary>

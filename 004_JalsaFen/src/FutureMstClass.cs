@@ -10,10 +10,10 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// TypeLibType 2 marks the class as creatable, and ClassInterface 0 means no class interface is
+	/// FCanCreate marks the class as creatable, and ClassInterfaceType.None means no class interface is
 	/// generated. The trailing double null ends the null-separated source-interface list.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("1583EA45-B4D3-4B3A-8018-A0FDF8334619"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1583EA45-B4D3-4B3A-8018-A0FDF8334619"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureMstClass : IDib, FutureMst, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

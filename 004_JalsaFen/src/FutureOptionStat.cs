@@ -10,7 +10,7 @@ namespace JalsaFen
 	/// Because this interface is IUnknown-based (type 1), calls use slot order, so the member order
 	/// must not change.
 	/// </summary>
-	[Guid("A90CE8EA-82C3-40EB-815F-9C76BCB9E8F8"), ComImport, InterfaceType((short)1)]
+	[Guid("A90CE8EA-82C3-40EB-815F-9C76BCB9E8F8"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface FutureOptionStat : IDib, _IDibEvents_Event
 	{
 		[DispId(1)]
@@ -25,7 +25,7 @@ namespace JalsaFen
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
-		[DispId(10), TypeLibFunc((short)64)]
+		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object GetInputValue([In] int __MIDL__IDib0003);
 		/// <summary>
@@ -33,12 +33,12 @@ namespace JalsaFen
 		/// </summary>
 		[DispId(11)]
 		void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
-		[TypeLibFunc((short)64), DispId(12)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
 		short GetDibStatus();
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[TypeLibFunc((short)64), DispId(13)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(13)]
 		string GetDibMsg1();
-		[DispId(14), TypeLibFunc((short)64)]
+		[DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDibMsg2();
 		[DispId(15)]

@@ -10,10 +10,10 @@ namespace JalsaFen
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// TypeLibType 2 marks the class as creatable, and ClassInterface 0 generates no class
+	/// FCanCreate marks the class as creatable, and ClassInterfaceType.None generates no class
 	/// interface. The source-interface string ends with two null characters as the list terminator.
 	/// </summary>
-	[ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("76F545B3-CAD9-4474-BA39-F67352924174"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("76F545B3-CAD9-4474-BA39-F67352924174"), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
 	public class FutureOptionStatClass : IDib, FutureOptionStat, _IDibEvents_Event
 	{
 		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -21,7 +21,7 @@ namespace JalsaFen
     /// interfaces. ComSourceInterfaces takes a null-separated list that ends in a double null; here
     /// it names only _IDibEvents as the event source.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), TypeLibType((short) 2), Guid("A58788CC-6F6D-4287-8194-D1D5EBFC13CE")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A58788CC-6F6D-4287-8194-D1D5EBFC13CE")]
     public class StockOutCurClass : IDib, StockOutCur, _IDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -88,7 +88,7 @@ namespace JalsaFen
     /// Has the same member set and DispIds as StockOutCurClass but a different CLSID, so it creates
     /// a different component; the order of attributes on the declaration has no effect.
     /// </summary>
-    [ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D5575F8-D57A-443E-80E8-F2A26F8FC168"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D5575F8-D57A-443E-80E8-F2A26F8FC168"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StockOutMstClass : IDib, StockOutMst, _IDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -130,7 +130,7 @@ namespace JalsaFen
     /// Each wrapper class is declared separately, so any change to the shared member set must be
     /// repeated in all four classes to keep them consistent.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D9E7343-8C92-430A-9C8D-F8C6DCF3D635"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D9E7343-8C92-430A-9C8D-F8C6DCF3D635"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class StockStuClass : IDib, StockStu, _IDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -168,7 +168,7 @@ namespace JalsaFen
     /// The underlying COM object is released when its runtime callable wrapper is finalized, or
     /// earlier through Marshal.ReleaseComObject.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("7C79B1F6-0E74-11D4-823A-00105A7C4F8C"), ClassInterface((short) 0), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7C79B1F6-0E74-11D4-823A-00105A7C4F8C"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
     public class StockWeekClass : IDib, StockWeek, _IDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -202,10 +202,10 @@ namespace JalsaFen
     }
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so the component calls into this sink only through
-    /// IDispatch::Invoke by DispId; TypeLibType 0x1000 marks the interface as dispatchable.
+    /// InterfaceIsIDispatch means the component calls into this sink only through
+    /// IDispatch::Invoke by DispId; FDispatchable marks the interface as dispatchable.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("B8944520-09C3-11D4-8232-00105A7C4F8C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("B8944520-09C3-11D4-8232-00105A7C4F8C")]
     public interface _IDibEvents
     {
         /// <summary>

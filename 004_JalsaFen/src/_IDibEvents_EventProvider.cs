@@ -15,11 +15,9 @@ internal sealed partial class _IDibEvents_EventProvider : _IDibEvents_Event, Sys
     /// </summary>
     private void Init()
     {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint? pCP = null;
         // FindConnectionPoint looks the connection point up by this interface ID.
-        System.Guid GUID = new(new byte[] { 32, 69, 148, 184, 195, 9, 212, 17, 130, 50, 0, 16, 90, 124, 79, 140 });
-        m_ConnectionPointContainer.FindConnectionPoint(ref GUID, out pCP);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+        System.Guid guid = typeof(_IDibEvents).GUID;
+        m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -27,10 +25,8 @@ internal sealed partial class _IDibEvents_EventProvider : _IDibEvents_Event, Sys
     {
         add
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -39,69 +35,47 @@ internal sealed partial class _IDibEvents_EventProvider : _IDibEvents_Event, Sys
                 // There is one helper per added handler, so the source calls each helper
                 // separately and each can be unregistered on its own.
                 _IDibEvents_SinkHelper sinkHelper = new();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-                // Kept so that remove can pass the same cookie to Unadvise.
-                sinkHelper.m_dwCookie = pdwCookie;
+                // The cookie is kept so that remove can pass it to Unadvise.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ReceivedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(this);
-                }
             }
         }
 
         remove
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
-                    if (0 < count)
+                    int index = 0;
+                    while (index < count)
                     {
-                        do
+                        _IDibEvents_SinkHelper sinkHelper = (_IDibEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        // Only the first helper whose delegate equals value is removed, so a
+                        // handler that was added twice needs two removals.
+                        if (sinkHelper.m_ReceivedDelegate != null && sinkHelper.m_ReceivedDelegate.Equals(value))
                         {
-                            _IDibEvents_SinkHelper sinkHelper = (_IDibEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            // Only the first helper whose delegate equals value is removed, so a
-                            // handler that was added twice needs two removals.
-                            if (sinkHelper.m_ReceivedDelegate != null && sinkHelper.m_ReceivedDelegate.Equals(value))
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            // count was read before RemoveAt, so a value above 1 means other
+                            // helpers remain and the connection point stays. With exactly 1,
+                            // the last helper is gone, so the point is released and both
+                            // fields are set to null, which makes the next add call Init.
+                            if (count > 1)
                             {
-                                m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                // count was read before RemoveAt, so a value above 1 means other
-                                // helpers remain and the connection point stays. With exactly 1,
-                                // the last helper is gone, so the point is released and both
-                                // fields are set to null, which makes the next add call Init.
-                                if (count > 1)
-                                {
-                                    break;
-                                }
-
-                                _ = System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
-                            num++;
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
                         }
-                        while (num < count);
+
+                        index++;
                     }
-                }
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(this);
                 }
             }
         }
@@ -115,7 +89,7 @@ internal sealed partial class _IDibEvents_EventProvider : _IDibEvents_Event, Sys
         System.GC.SuppressFinalize(this);
     }
 
-    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer? m_ConnectionPointContainer;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
     private System.Collections.ArrayList m_aEventSinkHelpers;
-    private System.Runtime.InteropServices.ComTypes.IConnectionPoint? m_ConnectionPoint;
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 }

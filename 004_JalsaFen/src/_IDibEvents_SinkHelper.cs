@@ -12,8 +12,7 @@ public sealed class _IDibEvents_SinkHelper : _IDibEvents
     {
         if (m_ReceivedDelegate != null)
         {
-            m_ReceivedDelegate.Invoke();
-            return;
+            m_ReceivedDelegate();
         }
     }
 
