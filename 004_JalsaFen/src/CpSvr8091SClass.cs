@@ -1,0 +1,71 @@
+/*
+ * The creatable COM class behind CpSvr8091S; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace JalsaFen {
+    /// <summary>
+    /// Its CLSID differs from that of CpSvr8091Class, so despite the similar name the two create
+    /// different COM objects.
+    /// </summary>
+    [ComImport]
+    [Guid("FA8F5A92-82B3-45A5-957B-F052EDCE3556")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class CpSvr8091SClass : IDib, CpSvr8091S, _IDibEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _IDibEvents_ReceivedEventHandler Received;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void Request();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Subscribe();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void Unsubscribe();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetHeaderValue([In] int type);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetDataValue([In] int type, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetInputValue([In] int type);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(11)]
+        public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(12)]
+        public virtual extern short GetDibStatus();
+        /// <summary>
+        /// The first of two message getters, each returning a separate BSTR that is converted to a
+        /// managed string.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg1();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDibMsg2();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(15)]
+        public virtual extern short BlockRequest();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(16)]
+        public virtual extern void SubscribeLatest();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(17)]
+        public virtual extern short BlockRequest2([In] short BlockOption);
+    }
+}

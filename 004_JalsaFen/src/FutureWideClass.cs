@@ -1,0 +1,85 @@
+/*
+ * The creatable COM class behind FutureWide; its CLSID is the Guid below. Every member is extern,
+ * so the runtime forwards each call to the COM object, and Received handlers are advised on that
+ * object's connection point.
+ */
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace JalsaFen
+{
+	/// <summary>
+	/// This is another creatable wrapper, distinguished only by its CLSID and the extra interface
+	/// it lists. Its member list mirrors IDib slot for slot.
+	/// </summary>
+	[Guid("9D5B7EF6-30C3-43F7-B9F5-6AD9A3CE6A26")]
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]
+	public class FutureWideClass : IDib, FutureWide, _IDibEvents_Event
+	{
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event _IDibEvents_ReceivedEventHandler Received;
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void Request();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		public virtual extern void Subscribe();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		public virtual extern void Unsubscribe();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(7)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(8)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+
+		/// <summary>
+		/// Marshalling of newVal follows its managed type, as described for the first class.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(11)]
+		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(12)]
+		public virtual extern short GetDibStatus();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(13)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetDibMsg1();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetDibMsg2();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(15)]
+		public virtual extern short BlockRequest();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(16)]
+		public virtual extern void SubscribeLatest();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(17)]
+		public virtual extern short BlockRequest2([In] short BlockOption);
+	}
+}
