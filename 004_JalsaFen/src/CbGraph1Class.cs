@@ -40,7 +40,7 @@ public class CbGraph1Class : IDib, CbGraph1, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
-    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Takes two int indexes and returns the data value found at them as an object converted from a
@@ -53,7 +53,7 @@ public class CbGraph1Class : IDib, CbGraph1, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
-    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__IDib0001, [System.Runtime.InteropServices.In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
     /// <summary>
     /// GetInputValue and SetInputValue read and write an input by the same kind of int index.
@@ -65,14 +65,14 @@ public class CbGraph1Class : IDib, CbGraph1, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// newVal is marshaled to a VARIANT, so it must be a type that the VARIANT conversion accepts.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
-    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
     /// <summary>
     /// Returns a short status, while GetDibMsg1 and GetDibMsg2 return BSTR texts as managed

@@ -38,7 +38,7 @@ public class CmeConclusionRtClass : IDib, CmeConclusionRt, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
-    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Looks up a data value by two int indexes and returns it as an object converted from a
@@ -51,7 +51,7 @@ public class CmeConclusionRtClass : IDib, CmeConclusionRt, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
-    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__IDib0001, [System.Runtime.InteropServices.In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
     /// <summary>
     /// Reads back an input value by int index, in the same VARIANT form that SetInputValue accepts.
@@ -63,7 +63,7 @@ public class CmeConclusionRtClass : IDib, CmeConclusionRt, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Writes an input by int index. newVal is marshaled to a VARIANT, so its type must be one that
@@ -71,7 +71,7 @@ public class CmeConclusionRtClass : IDib, CmeConclusionRt, _IDibEvents_Event
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
-    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
     /// <summary>
     /// Returns a short status, and the two message calls that follow return BSTR texts as strings.

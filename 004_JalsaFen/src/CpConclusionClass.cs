@@ -38,7 +38,7 @@ public class CpConclusionClass : IDib, CpConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
-    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Takes two int indexes and returns the data entry they select, converted from a VARIANT.
@@ -50,7 +50,7 @@ public class CpConclusionClass : IDib, CpConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
-    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__IDib0001, [System.Runtime.InteropServices.In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
     /// <summary>
     /// Pairs with SetInputValue: both address an input by an int index.
@@ -62,7 +62,7 @@ public class CpConclusionClass : IDib, CpConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// newVal is converted to a VARIANT on the way in, so it must be of a type that the conversion
@@ -70,7 +70,7 @@ public class CpConclusionClass : IDib, CpConclusion, _IDibEvents_Event
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
-    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
     /// <summary>
     /// Returns a short status; GetDibMsg1 and GetDibMsg2 give BSTR texts as managed strings.

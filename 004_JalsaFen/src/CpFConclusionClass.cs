@@ -38,7 +38,7 @@ public class CpFConclusionClass : IDib, CpFConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
-    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Returns the data value selected by two int indexes, converted from a VARIANT.
@@ -50,7 +50,7 @@ public class CpFConclusionClass : IDib, CpFConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
-    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__IDib0001, [System.Runtime.InteropServices.In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
     /// <summary>
     /// Reads the input stored under an int index, the same kind of index that SetInputValue writes.
@@ -62,7 +62,7 @@ public class CpFConclusionClass : IDib, CpFConclusion, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// newVal is marshaled to a VARIANT, so only types that the VARIANT conversion accepts can be
@@ -70,7 +70,7 @@ public class CpFConclusionClass : IDib, CpFConclusion, _IDibEvents_Event
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
-    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
     /// <summary>
     /// Returns a short status, and the message calls below return BSTR texts as strings.

@@ -38,7 +38,7 @@ public class CpFore8311Class : IDib, CpFore8311, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(7)]
-    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// Takes two int indexes and returns the data value they select, as an object converted from a
@@ -51,7 +51,7 @@ public class CpFore8311Class : IDib, CpFore8311, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8)]
-    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int __MIDL__IDib0001, [System.Runtime.InteropServices.In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In] int index);
 
     /// <summary>
     /// GetInputValue and SetInputValue address the same kind of int-indexed input.
@@ -63,7 +63,7 @@ public class CpFore8311Class : IDib, CpFore8311, _IDibEvents_Event
     ]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(10)]
-    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([System.Runtime.InteropServices.In] int type);
 
     /// <summary>
     /// newVal is marshaled to a VARIANT on the way in, so it must be a type that the conversion
@@ -71,7 +71,7 @@ public class CpFore8311Class : IDib, CpFore8311, _IDibEvents_Event
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(11)]
-    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int __MIDL__IDib0004, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([System.Runtime.InteropServices.In] int type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
 
     /// <summary>
     /// Returns a short status, while GetDibMsg1 and GetDibMsg2 return BSTR texts as managed

@@ -53,12 +53,12 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         /// <summary>
         /// newVal is packed into a VARIANT from its runtime type: passing 5 sends VT_I4 and passing
@@ -67,12 +67,12 @@ namespace JalsaFen
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// The returned BSTR is copied into a managed string and then freed by the marshaller, so

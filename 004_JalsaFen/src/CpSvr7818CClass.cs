@@ -38,12 +38,12 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         /// <summary>
         /// `[MarshalAs, In]` and `[In, MarshalAs]` mean the same thing; attribute order inside the
@@ -51,12 +51,12 @@ namespace JalsaFen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(14)]

@@ -41,7 +41,7 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         /// <summary>
         /// Both indices are passed by value as 32-bit integers. No range is checked on the managed
@@ -50,16 +50,16 @@ namespace JalsaFen
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(14)]

@@ -37,17 +37,17 @@ namespace JalsaFen
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// Because newVal is typed object, a value-type argument is boxed first. For example,
@@ -56,7 +56,7 @@ namespace JalsaFen
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+        public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -43,7 +43,7 @@ namespace JalsaFen
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// Both int arguments are passed through unchanged, and the result follows the same
         /// boxed-VARIANT conversion rule as GetHeaderValue.
@@ -51,11 +51,11 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(10)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// newVal is converted to a VARIANT by its runtime .NET type: an int becomes VT_I4, a
         /// string becomes VT_BSTR and a null becomes VT_EMPTY. The type the caller passes is
@@ -63,7 +63,7 @@ namespace JalsaFen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern short GetDibStatus();

@@ -54,7 +54,7 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
 
         /// <summary>
         /// Takes two integer indices, both passed in by value. The result is unboxed the same way
@@ -63,7 +63,7 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In()] int __MIDL__IDib0001, [In()] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
 
         /// <summary>
         /// Takes one integer index and returns a VARIANT-backed object with the same type rules as
@@ -72,7 +72,7 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In()] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In()] int type);
 
         /// <summary>
         /// newVal becomes a VARIANT according to its runtime type. Passing 5 sends a 4-byte integer
@@ -81,7 +81,7 @@ namespace JalsaFen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
-        public virtual extern void SetInputValue([In()] int __MIDL__IDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
 
         /// <summary>
         /// Returns a signed 16-bit value in the range -32768 through 32767. The wrapper itself

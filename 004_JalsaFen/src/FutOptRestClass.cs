@@ -48,7 +48,7 @@ namespace JalsaFen
     [DispId(7)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([In] int type);
     /// <summary>
     /// Takes two integer indices instead of one and returns a VARIANT converted the same way as the
     /// header value.
@@ -56,11 +56,11 @@ namespace JalsaFen
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([In] int type, [In] int index);
     [DispId(10)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([In] int type);
     /// <summary>
     /// The value is marshaled as a VARIANT, so a C# int, string or double is sent as the matching
     /// VARIANT type. Whether that type is acceptable for the given index is decided by the
@@ -68,7 +68,7 @@ namespace JalsaFen
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(11)]
-    public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
     /// <summary>
     /// Returns a 16-bit status code rather than throwing, so the caller has to read and interpret
     /// it explicitly.

@@ -36,22 +36,22 @@ namespace JalsaFen
     [DispId(7)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([In] int type);
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([In] int type, [In] int index);
     [DispId(10)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([In] int type);
     /// <summary>
     /// Each input is set separately by index, so several inputs are set through repeated calls.
     /// GetInputValue reads an input by the same kind of integer index.
     /// </summary>
     [DispId(11)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
     [DispId(12)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern short GetDibStatus();

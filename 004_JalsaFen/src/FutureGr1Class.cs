@@ -39,22 +39,22 @@ namespace JalsaFen
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(7)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+    public virtual extern object GetHeaderValue([In] int type);
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+    public virtual extern object GetDataValue([In] int type, [In] int index);
     [DispId(10)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
-    public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+    public virtual extern object GetInputValue([In] int type);
     /// <summary>
     /// The object argument may be any type that can be marshaled to a VARIANT. A type that cannot
     /// be converted fails during marshaling, before the component sees it.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(11)]
-    public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+    public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(12)]
     public virtual extern short GetDibStatus();

@@ -23,15 +23,15 @@ namespace JalsaFen
 		void Unsubscribe();
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetHeaderValue([In] int __MIDL__IDib0000);
+		object GetHeaderValue([In] int type);
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		object GetDataValue([In] int type, [In] int index);
 		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetInputValue([In] int __MIDL__IDib0003);
+		object GetInputValue([In] int type);
 		[DispId(11)]
-		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
 		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -21,19 +21,19 @@ namespace JalsaFen
 		void Unsubscribe();
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetHeaderValue([In] int __MIDL__IDib0000);
+		object GetHeaderValue([In] int type);
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		object GetDataValue([In] int type, [In] int index);
 		/// <summary>
 		/// FHidden only hides this member from type-library browsers; .NET callers can still call
 		/// it.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		object GetInputValue([In] int __MIDL__IDib0003);
+		object GetInputValue([In] int type);
 		[DispId(11)]
-		void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+		void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 		[DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short GetDibStatus();
 		[DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -34,10 +34,10 @@ namespace JalsaFen
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 		[DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 		/// <summary>
 		/// The VARIANT result comes back as a boxed object, and its runtime type is set by the COM
 		/// object, not by this declaration.
@@ -47,12 +47,12 @@ namespace JalsaFen
 			DispId(10)
 		]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 		[
 			DispId(11),
 			MethodImpl(MethodImplOptions.InternalCall)
 		]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+		public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 		[DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern short GetDibStatus();
 		[return: MarshalAs(UnmanagedType.BStr)]

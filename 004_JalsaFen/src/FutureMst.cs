@@ -21,15 +21,15 @@ namespace JalsaFen
 		void Unsubscribe();
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetHeaderValue([In] int __MIDL__IDib0000);
+		object GetHeaderValue([In] int type);
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		object GetDataValue([In] int type, [In] int index);
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		object GetInputValue([In] int __MIDL__IDib0003);
+		object GetInputValue([In] int type);
 		[DispId(11)]
-		void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
 		short GetDibStatus();
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(13)]

@@ -29,18 +29,18 @@ namespace JalsaFen
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 		[DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 		/// <summary>
 		/// Any value boxed in newVal is marshaled to a VARIANT before it reaches the COM object.
 		/// </summary>
 		[DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 		[DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern short GetDibStatus();
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(13)]

@@ -21,18 +21,18 @@ namespace JalsaFen
 		void Unsubscribe();
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetHeaderValue([In] int __MIDL__IDib0000);
+		object GetHeaderValue([In] int type);
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		object GetDataValue([In] int type, [In] int index);
 		[DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetInputValue([In] int __MIDL__IDib0003);
+		object GetInputValue([In] int type);
 		/// <summary>
 		/// newVal travels as a VARIANT, and the int index is passed through unchecked.
 		/// </summary>
 		[DispId(11)]
-		void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+		void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
 		short GetDibStatus();
 		[return: MarshalAs(UnmanagedType.BStr)]

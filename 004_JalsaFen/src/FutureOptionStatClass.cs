@@ -30,15 +30,15 @@ namespace JalsaFen
 		public virtual extern void Unsubscribe();
 		[DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [MarshalAs(UnmanagedType.Struct), In] object newVal);
+		public virtual extern void SetInputValue([In] int type, [MarshalAs(UnmanagedType.Struct), In] object newVal);
 		[DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern short GetDibStatus();
 		/// <summary>

@@ -61,17 +61,17 @@ namespace JalsaFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object GetHeaderValue([In] int __MIDL__IDib0000);
+        object GetHeaderValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        object GetDataValue([In] int type, [In] int index);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object GetInputValue([In] int __MIDL__IDib0003);
+        object GetInputValue([In] int type);
 
         /// <summary>
         /// This is the only setter here. Its value travels as a VARIANT whose type follows the
@@ -79,7 +79,7 @@ namespace JalsaFen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
-        void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+        void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]

@@ -39,17 +39,17 @@ namespace JalsaFen {
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetDataValue([In()] int __MIDL__IDib0001, [In()] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
         
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern object GetInputValue([In()] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In()] int type);
         
         /// <summary>
         /// newVal becomes a VARIANT on the way in, so its .NET type decides the VARIANT type the
@@ -57,7 +57,7 @@ namespace JalsaFen {
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In()] int __MIDL__IDib0004, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In()] int type, [In()] [MarshalAs(UnmanagedType.Struct)] object newVal);
         
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -34,7 +34,7 @@ namespace JalsaFen
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 		/// <summary>
 		/// The result is a VARIANT unwrapped to a boxed object. Callers have to convert it to the
 		/// concrete type that the requested field holds.
@@ -42,14 +42,14 @@ namespace JalsaFen
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		public virtual extern short GetDibStatus();

@@ -28,7 +28,7 @@ namespace JalsaFen
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 		/// <summary>
 		/// Both indices go across as 32-bit integers. The cell comes back as a VARIANT converted to
 		/// a boxed object whose type the caller must check before casting.
@@ -36,14 +36,14 @@ namespace JalsaFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
 		[DispId(12)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern short GetDibStatus();

@@ -39,7 +39,7 @@ namespace JalsaFen {
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         /// <summary>
         /// Both integer arguments are passed by value. The result comes back as a VARIANT that is
@@ -49,18 +49,18 @@ namespace JalsaFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetDataValue(
-          [In] int __MIDL__IDib0001,
-          [In] int __MIDL__IDib0002);
+          [In] int type,
+          [In] int index);
 
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void SetInputValue(
-          [In] int __MIDL__IDib0004,
+          [In] int type,
           [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [DispId(12)]

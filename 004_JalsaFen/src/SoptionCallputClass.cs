@@ -38,7 +38,7 @@ namespace JalsaFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         /// <summary>
         /// The two integer indexes are sent by value and the VARIANT result is handed back as
@@ -48,18 +48,18 @@ namespace JalsaFen {
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetDataValue(
-          [In] int __MIDL__IDib0001,
-          [In] int __MIDL__IDib0002);
+          [In] int type,
+          [In] int index);
 
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue(
-          [In] int __MIDL__IDib0004,
+          [In] int type,
           [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [DispId(12)]

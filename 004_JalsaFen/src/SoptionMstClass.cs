@@ -39,14 +39,14 @@ namespace JalsaFen {
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetDataValue(
-          [In] int __MIDL__IDib0001,
-          [In] int __MIDL__IDib0002);
+          [In] int type,
+          [In] int index);
 
         /// <summary>
         /// The index is passed by value, and whatever VARIANT the COM object returns is unboxed
@@ -55,7 +55,7 @@ namespace JalsaFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
 
         /// <summary>
         /// newVal is marshalled into a VARIANT before the call, so its .NET type must be one that
@@ -64,7 +64,7 @@ namespace JalsaFen {
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetInputValue(
-          [In] int __MIDL__IDib0004,
+          [In] int type,
           [In] [MarshalAs(UnmanagedType.Struct)] object newVal);
 
         [DispId(12)]

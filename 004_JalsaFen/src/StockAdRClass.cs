@@ -46,7 +46,7 @@ namespace JalsaFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 
 		/// <summary>
 		/// Both int arguments are passed unchanged and in order. Any range check on them happens
@@ -55,12 +55,12 @@ namespace JalsaFen
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 
 		/// <summary>
 		/// newVal is marshaled as a VARIANT chosen from its runtime type. For example, a boxed int
@@ -69,7 +69,7 @@ namespace JalsaFen
 		/// </summary>
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 
 		/// <summary>
 		/// Returns a 16-bit status code straight from the COM object. Its values are defined there.

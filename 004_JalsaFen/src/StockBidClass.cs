@@ -33,12 +33,12 @@ namespace JalsaFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[DispId(7)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 
 		/// <summary>
 		/// Each int argument crosses as a 32-bit value, and object results are VARIANTs, as in
@@ -47,11 +47,11 @@ namespace JalsaFen
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]

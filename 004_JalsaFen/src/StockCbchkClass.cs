@@ -33,17 +33,17 @@ namespace JalsaFen
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+		public virtual extern object GetHeaderValue([In] int type);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+		public virtual extern object GetDataValue([In] int type, [In] int index);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+		public virtual extern object GetInputValue([In] int type);
 
 		/// <summary>
 		/// SetInputValue takes the slot as an int and the value as a VARIANT, like the other
@@ -51,7 +51,7 @@ namespace JalsaFen
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
-		public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
+		public virtual extern void SetInputValue([In] int type, [In][MarshalAs(UnmanagedType.Struct)] object newVal);
 
 		[DispId(12)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -35,22 +35,22 @@ namespace JalsaFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(7)]
-        public virtual extern object GetHeaderValue([In()] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In()] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(8)]
-        public virtual extern object GetDataValue([In()] int __MIDL__IDib0001, [In()] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In()] int type, [In()] int index);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(10)]
-        public virtual extern object GetInputValue([In()] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In()] int type);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void SetInputValue(
-                        [In()] int __MIDL__IDib0004,
+                        [In()] int type,
                         [MarshalAs(UnmanagedType.Struct), In()] object newVal);
 
         [MethodImpl(MethodImplOptions.InternalCall)]

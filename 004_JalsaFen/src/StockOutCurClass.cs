@@ -62,20 +62,20 @@ namespace JalsaFen
         /// an int, VT_BSTR as a string), so callers must cast to the type stored at that index.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)][return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetInputValue([In] int __MIDL__IDib0003);
+        public virtual extern object GetInputValue([In] int type);
         /// <summary>
         /// newVal becomes a VARIANT based on its runtime type: passing the int 5 sends VT_I4, a
         /// string sends VT_BSTR, and null sends VT_EMPTY.
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetInputValue([In] int __MIDL__IDib0004, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        public virtual extern void SetInputValue([In] int type, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetHeaderValue([In] int __MIDL__IDib0000);
+        public virtual extern object GetHeaderValue([In] int type);
         /// <summary>
         /// GetHeaderValue takes one index and this method takes two; both return a VARIANT as
         /// object that the caller casts.
         /// </summary>
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetDataValue([In] int __MIDL__IDib0001, [In] int __MIDL__IDib0002);
+        public virtual extern object GetDataValue([In] int type, [In] int index);
     }
 }
