@@ -12,7 +12,7 @@ namespace CPSYSDIBLib {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_ISysDibEvents))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public partial class ElwJpbidClass : ISysDib, ElwJpbid, _ISysDibEvents_Event {
+    public class ElwJpbidClass : ISysDib, ElwJpbid, _ISysDibEvents_Event {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>

@@ -9,7 +9,7 @@ namespace CPSYSDIBLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    sealed partial class _ISysDibEvents_EventProvider : _ISysDibEvents_Event, IDisposable
+    sealed class _ISysDibEvents_EventProvider : _ISysDibEvents_Event, IDisposable
     {
         /// <summary>
         /// Wraps the COM object passed to the constructor; it is used only by Init to look up the

@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8F3408DA-8936-4902-AA2D-13AFBEB2561A"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public partial class CpTd2034Class : ICpTdDib, CpTd2034, _ITdDibEvents_Event
+    public class CpTd2034Class : ICpTdDib, CpTd2034, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

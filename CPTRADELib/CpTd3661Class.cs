@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [ClassInterface(ClassInterfaceType.None), Guid("AB94158B-0724-46B5-985D-75D818856A56"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public partial class CpTd3661Class : ICpTdDib, CpTd3661, _ITdDibEvents_Event
+    public class CpTd3661Class : ICpTdDib, CpTd3661, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

@@ -14,7 +14,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9842E02C-187C-4B0B-9120-5D02FEB58474")]
-    public partial class CpTd3661DClass : ICpTdDib, CpTd3661D, _ITdDibEvents_Event
+    public class CpTd3661DClass : ICpTdDib, CpTd3661D, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

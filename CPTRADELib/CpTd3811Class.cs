@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [Guid("EF56DD80-F726-4C1A-A5A8-12D30A2543EF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
-    public partial class CpTd3811Class : ICpTdDib, CpTd3811, _ITdDibEvents_Event
+    public class CpTd3811Class : ICpTdDib, CpTd3811, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

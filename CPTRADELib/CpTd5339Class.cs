@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [Guid("D82177A9-9AD3-4B30-9134-9C28BE43656D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
-    public partial class CpTd5339Class : ICpTdDib, CpTd5339, _ITdDibEvents_Event
+    public class CpTd5339Class : ICpTdDib, CpTd5339, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

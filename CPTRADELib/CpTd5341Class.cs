@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, Guid("8203C86A-2282-4225-A79E-A9559357A3BC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public partial class CpTd5341Class : ICpTdDib, CpTd5341, _ITdDibEvents_Event
+    public class CpTd5341Class : ICpTdDib, CpTd5341, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

@@ -14,7 +14,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4E87EAB5-DB31-4FA6-AE19-47FFFE0672B9")]
-    public partial class CpTd5342Class : ICpTdDib, CpTd5342, _ITdDibEvents_Event
+    public class CpTd5342Class : ICpTdDib, CpTd5342, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

@@ -13,7 +13,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2370A08A-7AE8-4ADE-89A3-09477A941C1D"), ComImport, ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0")]
-    public partial class CpTd5371Class : ICpTdDib, CpTd5371, _ITdDibEvents_Event
+    public class CpTd5371Class : ICpTdDib, CpTd5371, _ITdDibEvents_Event
     {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace CPTRADELib
 {
-    internal sealed partial class _ITdDibEvents_EventProvider : _ITdDibEvents_Event, IDisposable
+    internal sealed class _ITdDibEvents_EventProvider : _ITdDibEvents_Event, IDisposable
     {
         /// <summary>
         /// Set once by the constructor and used only by Init to find the connection point.

@@ -7,7 +7,7 @@
  */
 namespace JalsaFen;
 
-internal sealed partial class _IDibEvents_EventProvider : _IDibEvents_Event, System.IDisposable
+internal sealed class _IDibEvents_EventProvider : _IDibEvents_Event, System.IDisposable
 {
     /// <summary>
     /// Runs under the add lock whenever no connection point is held. It finds the connection point
