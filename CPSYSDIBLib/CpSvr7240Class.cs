@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace CPSYSDIBLib {
     /// <summary>
-    /// The last of the six classes. It has the same interfaces and event source, and this Guid
+    /// It has the same interfaces and event source as the other market-data classes, and this Guid
     /// selects its COM object.
     /// </summary>
     [ComImport,

@@ -5,8 +5,8 @@
  */
 namespace CPSYSDIBLib {
     /// <summary>
-    /// Declares the last of the six COM classes, bound to its own class id and the CpSvr8114
-    /// interface. All six implement ISysDib, so code typed against ISysDib accepts an instance of
+    /// Declares the COM class bound to its own class id and the CpSvr8114
+    /// interface. The market-data classes all implement ISysDib, so code typed against ISysDib accepts an instance of
     /// any of them.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]

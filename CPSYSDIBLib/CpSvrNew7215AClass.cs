@@ -6,7 +6,7 @@
 namespace CPSYSDIBLib
 {
     /// <summary>
-    /// Differs from the other classes here only in its CLSID and the coclass interface it lists.
+    /// Differs from the other market-data classes only in its CLSID and the coclass interface it lists.
     /// The COM object behind that CLSID decides what the shared methods produce.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]

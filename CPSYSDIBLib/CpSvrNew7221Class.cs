@@ -6,7 +6,7 @@
 namespace CPSYSDIBLib
 {
     /// <summary>
-    /// The last of the six creatable classes, with its own CLSID and the shared member set. Any
+    /// A creatable class with its own CLSID and the shared member set. Any
     /// class added alongside needs its own ComImport, Guid and ComSourceInterfaces attributes
     /// matching the type library, or creation or event hookup fails.
     /// </summary>

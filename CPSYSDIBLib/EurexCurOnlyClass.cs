@@ -16,7 +16,7 @@ namespace CPSYSDIBLib {
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern event _ISysDibEvents_ReceivedEventHandler Received;
         /// <summary>
-        /// EurexCurOnlyClass, the last of the six coclasses, has its own GUID and the same member
+        /// EurexCurOnlyClass has its own GUID and the same member
         /// layout, so the same calling pattern applies as with the other classes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace CPSYSDIBLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NStockCurClass differs from the classes around it only in its class GUID and the extra
+    /// NStockCurClass differs from the other market-data classes only in its class GUID and the extra
     /// interface it lists, so creating it starts a different COM object with the same calling
     /// surface.
     /// </summary>

@@ -10,8 +10,8 @@ namespace CPSYSDIBLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// A change to any member here must also be made in ISysDib and in the other four classes,
-    /// because all five share one member set and one table of dispatch IDs.
+    /// A change to any member here must also be made in ISysDib and in the other market-data classes,
+    /// because they share one member set and one table of dispatch IDs.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CPSYSDIBLib._ISysDibEvents\0\0"), ComImport, Guid("928A6FAF-3874-42D6-BCB6-74D65F758B35")]
     public class OptionCurOnlyClass : ISysDib, OptionCurOnly, _ISysDibEvents_Event

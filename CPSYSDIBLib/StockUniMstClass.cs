@@ -10,7 +10,7 @@ namespace CPSYSDIBLib {
 
     /// <summary>
     /// Has the same members and dispatch IDs as StockUniJpBidClass but activates a different COM
-    /// class through its own Guid and implements StockUniMst. Because all four classes implement
+    /// class through its own Guid and implements StockUniMst. Because the market-data classes all implement
     /// ISysDib, a variable of that type can hold an instance of any of them.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

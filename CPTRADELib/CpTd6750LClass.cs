@@ -11,7 +11,7 @@ namespace CPTRADELib
 
     /// <summary>
     /// A distinct CLSID behind the same ICpTdDib surface. An instance can be stored in an ICpTdDib
-    /// variable and handled by the same code as the other seven classes.
+    /// variable and handled by the same code as the other request classes.
     /// </summary>
     [Guid("6B725C6E-D885-480B-B08C-D6AAF4BB76AC"), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CpTd6750LClass : ICpTdDib, CpTd6750L, _ITdDibEvents_Event

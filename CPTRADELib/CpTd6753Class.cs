@@ -10,7 +10,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Its member order and dispatch ids match the other seven classes; only the Guid differs.
+    /// Its member order and dispatch ids match the other request classes; only the Guid differs.
     /// </summary>
     [ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("1C5CD253-54F6-4175-AD38-0F9BFE7B7B5A"), ClassInterface(ClassInterfaceType.None)]
     public class CpTd6753Class : ICpTdDib, CpTd6753, _ITdDibEvents_Event

@@ -10,8 +10,8 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The runtime creates the object from this Guid; the ICpTdDib members behave as in the classes
-    /// above.
+    /// The runtime creates the object from this Guid; the ICpTdDib members behave as in the other
+    /// request classes.
     /// </summary>
     [Guid("BB347FF1-D974-4A50-85FB-C751235AE061"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CPTRADELib._ITdDibEvents\0\0"), ComImport]
     public class CpTd6831Class : ICpTdDib, CpTd6831, _ITdDibEvents_Event

@@ -11,7 +11,6 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The attributes appear in a different order than in the earlier classes, which has no effect.
     /// The Guid alone picks the COM class that new CpTd9197Class() creates.
     /// </summary>
     [ComImport()]

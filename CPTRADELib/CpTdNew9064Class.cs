@@ -11,7 +11,7 @@ namespace CPTRADELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The last of the seven request classes, with the same member layout and its own Guid.
+    /// A request class with the same member layout as the others and its own Guid.
     /// </summary>
     [ComImport()]
     [Guid("3AE88694-EAE6-4DDE-AB31-CA5A1408319B")]

@@ -103,7 +103,7 @@ namespace CPTRADELib {
         public virtual extern short BlockRequest2([System.Runtime.InteropServices.In()] short BlockOption);
         
         /// <summary>
-        /// DispId 1, the only request method without a Block prefix. Unlike the other five classes,
+        /// DispId 1, the only request method without a Block prefix. Unlike the Eurex classes,
         /// CpTradeKeyClass names no ComSourceInterfaces and does not implement _ITdDibEvents_Event,
         /// so there is no Received event to subscribe to on this type.
         /// </summary>

@@ -19,7 +19,7 @@ namespace CPTRADELib {
         public virtual extern event _ITdDibEvents_ReceivedEventHandler Received;
         
         /// <summary>
-        /// Instances of any of the six classes can be held as ICpTdDib, since each implements it
+        /// Instances of any of the request classes can be held as ICpTdDib, since each implements it
         /// with these members, so one routine that sets inputs, issues requests and reads results
         /// through that interface can serve every class.
         /// </summary>

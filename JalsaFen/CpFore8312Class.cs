@@ -32,7 +32,7 @@ namespace JalsaFen
         public virtual extern void Request();
 
         /// <summary>
-        /// DispId 2 ties this member to the COM object's dispatch id. All six classes in this
+        /// DispId 2 ties this member to the COM object's dispatch id. The classes in this
         /// namespace use the same numbering, so a given id names the same operation on each of
         /// them. Keep the number equal to the type library's id when editing.
         /// </summary>

@@ -52,7 +52,7 @@ namespace JalsaFen
 
         /// <summary>
         /// Called through an IDib reference, this method runs the same way as when called on the
-        /// class, so status checks can be written once against IDib for all six classes.
+        /// class, so status checks can be written once against IDib for all the market-data classes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(12)]

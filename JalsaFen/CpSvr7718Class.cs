@@ -8,7 +8,7 @@ namespace JalsaFen
     /// <summary>
     /// This class repeats the thirteen members of the other five under its own Guid and its own
     /// CpSvr7718 interface. A change to one member's signature or dispatch id has to be made in all
-    /// six classes, or the classes will differ behind a shared IDib reference.
+    /// the market-data classes, or the classes will differ behind a shared IDib reference.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

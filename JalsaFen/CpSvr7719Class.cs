@@ -35,7 +35,7 @@ namespace JalsaFen
 
         /// <summary>
         /// Dispatch IDs tie each member to the COM member it calls. The order of attributes on a
-        /// member has no effect, so the varied ordering across this file changes nothing.
+        /// member has no effect, so their varied ordering changes nothing.
         /// </summary>
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -27,7 +27,7 @@ namespace JalsaFen
         public virtual extern void Request();
 
         /// <summary>
-        /// Subscribe is declared before Unsubscribe here, unlike the neighbouring classes.
+        /// Subscribe is declared before Unsubscribe here.
         /// Declaration order within the class does not change which COM member is called.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

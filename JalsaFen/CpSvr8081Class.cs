@@ -10,7 +10,7 @@ namespace JalsaFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Has the same dispatch ID set as the other five classes, though its members are declared in a
+    /// Has the same dispatch ID set as the other market-data classes, though its members are declared in a
     /// different order. Calls are routed per member, so this order affects nothing at run time.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace JalsaFen {
     /// <summary>
-    /// The last of the six coclasses, with the same thirteen members, bound to its own CLSID and
+    /// A coclass with the same thirteen members as the others, bound to its own CLSID and
     /// the CpSvr8111 interface.
     /// </summary>
     [ComImport]
@@ -69,7 +69,7 @@ namespace JalsaFen {
         [DispId(16)]
         public virtual extern void SubscribeLatest();
         /// <summary>
-        /// Declared with dispatch ID 17 like the other five classes. Renumbering it in one class
+        /// Declared with dispatch ID 17 like the other market-data classes. Renumbering it in one class
         /// alone would make late-bound calls on that object reach a different member.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]

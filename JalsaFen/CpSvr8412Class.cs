@@ -10,7 +10,7 @@ namespace JalsaFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This is the last of the six classes, with the same members and dispatch IDs. Only its Guid
+    /// It has the same members as the other market-data classes, and dispatch IDs. Only its Guid
     /// and the CpSvr8412 interface set it apart.
     /// </summary>
     [Guid("E1017E1F-F779-4624-88FD-97381687E54F")]

@@ -28,7 +28,7 @@ namespace JalsaFen
         /// <summary>
         /// InternalCall with extern and no body means the runtime routes the call to the matching
         /// member of the COM object. DispId 1 is the number a late-bound IDispatch caller uses for
-        /// this member, and all six classes use the same value.
+        /// this member, and the other market-data classes use the same value.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

@@ -10,8 +10,7 @@ namespace JalsaFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The attributes come in a different order than in the first two classes, but attribute order
-    /// has no effect; the Guid alone picks the COM class.
+    /// The Guid alone picks the COM class.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]

@@ -10,7 +10,7 @@ namespace JalsaFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Implements IDib like the other five classes, so a variable typed as IDib can hold an
+    /// Implements IDib like the other market-data classes, so a variable typed as IDib can hold an
     /// instance of any of them.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]

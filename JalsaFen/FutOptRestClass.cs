@@ -99,8 +99,8 @@ namespace JalsaFen
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void SubscribeLatest();
     /// <summary>
-    /// The option is passed as a 16-bit integer. The set of values the component accepts is not
-    /// defined in this file.
+    /// The option is passed as a 16-bit integer. The set of values the component accepts is
+    /// defined by the component, not here.
     /// </summary>
     [DispId(17)]
     [MethodImpl(MethodImplOptions.InternalCall)]

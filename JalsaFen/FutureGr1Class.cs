@@ -68,7 +68,7 @@ namespace JalsaFen
     public virtual extern string GetDibMsg2();
     /// <summary>
     /// Works in the same way and returns the same 16-bit result type as BlockRequest in the other
-    /// five classes.
+    /// market-data classes.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(15)]

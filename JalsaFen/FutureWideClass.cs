@@ -50,7 +50,7 @@ namespace JalsaFen
 		public virtual extern object GetInputValue([In] int type);
 
 		/// <summary>
-		/// Marshalling of newVal follows its managed type, as described for the first class.
+		/// Marshalling of newVal follows its managed type, as described for FutureOptionStatPBClass.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 namespace JalsaFen
 {
 	/// <summary>
-	/// This creatable wrapper also has its own CLSID. Like the other four classes, it forwards
+	/// This creatable wrapper also has its own CLSID. Like the other market-data classes, it forwards
 	/// every IDib call through the runtime to its COM object.
 	/// </summary>
 	[Guid("137C4125-1323-469D-86BC-962C2C9CAC11")]

@@ -10,7 +10,7 @@ namespace JalsaFen {
     /// <summary>
     /// Same members and dispatch ids as StockJpbidClass; only the class id and the StockMember1
     /// interface differ. The DispId values must match the COM type's dispatch ids, so they stay
-    /// identical across all six classes.
+    /// identical across the market-data classes.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("JalsaFen._IDibEvents\0\0")]

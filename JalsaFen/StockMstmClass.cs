@@ -8,7 +8,7 @@ namespace JalsaFen {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Same twelve methods and dispatch ids as the other five classes; only the class id and the
+    /// Same twelve methods and dispatch ids as the other market-data classes; only the class id and the
     /// StockMstm interface set it apart.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -11,7 +11,7 @@ namespace JalsaFen
 
     /// <summary>
     /// Each wrapper class is declared separately, so any change to the shared member set must be
-    /// repeated in all four classes to keep them consistent.
+    /// repeated in every market-data class to keep them consistent.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("JalsaFen._IDibEvents\0\0"), Guid("1D9E7343-8C92-430A-9C8D-F8C6DCF3D635"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class StockStuClass : IDib, StockStu, _IDibEvents_Event
